@@ -1,0 +1,2 @@
+using System.Reflection;
+[assembly: AssemblyVersionAttribute("0.0.0.0")]
