@@ -4,6 +4,120 @@ using UnhollowerBaseLib.Runtime;
 using System;
 
 /// <summary>
+/// One-value form of the record ("DataStruct`1"); the getter reads straight from native memory.
+/// </summary>
+public class DataStruct<T1> : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeFieldInfoPtr_t1;
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<DataStruct<T1>>.NativeClassPtr));
+
+	public unsafe T1 t1 => IL2CPP.PointerToValueGeneric<T1>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t1)), true, false);
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_T1_0;
+
+	static DataStruct()
+	{
+		// The one type argument closes "DataStruct`1".
+		Il2CppClassPointerStore<DataStruct<T1>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataStruct`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr))
+		})).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataStruct<T1>>.NativeClassPtr);
+		NativeFieldInfoPtr_t1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataStruct<T1>>.NativeClassPtr, "t1");
+		// No token is known for this arity: the constructor is looked up by its signature.
+		NativeMethodInfoPtr__ctor_Public_Void_T1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataStruct<T1>>.NativeClassPtr, false, ".ctor", "System.Void", "T1");
+	}
+
+	public DataStruct(IntPtr a)
+		: base(a)
+	{
+	}
+}
+/// <summary>
+/// Two-value form of the record ("DataStruct`2"), same layout and rules as the four-value one.
+/// </summary>
+public class DataStruct<T1, T2> : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeFieldInfoPtr_t1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_t2;
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<DataStruct<T1, T2>>.NativeClassPtr));
+
+	public unsafe T1 t1 => IL2CPP.PointerToValueGeneric<T1>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t1)), true, false);
+
+	public unsafe T2 t2 => IL2CPP.PointerToValueGeneric<T2>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t2)), true, false);
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_T1_T2_0;
+
+	static DataStruct()
+	{
+		// Type arguments go in T1..T2 order; a mismatch resolves a different native instantiation.
+		Il2CppClassPointerStore<DataStruct<T1, T2>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataStruct`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[2]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))
+		})).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataStruct<T1, T2>>.NativeClassPtr);
+		NativeFieldInfoPtr_t1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataStruct<T1, T2>>.NativeClassPtr, "t1");
+		NativeFieldInfoPtr_t2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataStruct<T1, T2>>.NativeClassPtr, "t2");
+		// No token is known for this arity: the constructor is looked up by its signature.
+		NativeMethodInfoPtr__ctor_Public_Void_T1_T2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataStruct<T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void", "T1", "T2");
+	}
+
+	public DataStruct(IntPtr a)
+		: base(a)
+	{
+	}
+}
+/// <summary>
+/// Three-value form of the record ("DataStruct`3"), same layout and rules as the four-value one.
+/// </summary>
+public class DataStruct<T1, T2, T3> : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeFieldInfoPtr_t1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_t2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_t3;
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<DataStruct<T1, T2, T3>>.NativeClassPtr));
+
+	public unsafe T1 t1 => IL2CPP.PointerToValueGeneric<T1>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t1)), true, false);
+
+	public unsafe T2 t2 => IL2CPP.PointerToValueGeneric<T2>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t2)), true, false);
+
+	public unsafe T3 t3 => IL2CPP.PointerToValueGeneric<T3>((nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t3)), true, false);
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_T1_T2_T3_0;
+
+	static DataStruct()
+	{
+		// Type arguments go in T1..T3 order; a mismatch resolves a different native instantiation.
+		Il2CppClassPointerStore<DataStruct<T1, T2, T3>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataStruct`3"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[3]
+		{
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)),
+			Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr))
+		})).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataStruct<T1, T2, T3>>.NativeClassPtr);
+		NativeFieldInfoPtr_t1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataStruct<T1, T2, T3>>.NativeClassPtr, "t1");
+		NativeFieldInfoPtr_t2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataStruct<T1, T2, T3>>.NativeClassPtr, "t2");
+		NativeFieldInfoPtr_t3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataStruct<T1, T2, T3>>.NativeClassPtr, "t3");
+		// No token is known for this arity: the constructor is looked up by its signature.
+		NativeMethodInfoPtr__ctor_Public_Void_T1_T2_T3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataStruct<T1, T2, T3>>.NativeClassPtr, false, ".ctor", "System.Void", "T1", "T2", "T3");
+	}
+
+	public DataStruct(IntPtr a)
+		: base(a)
+	{
+	}
+}
+/// <summary>
 /// Wraps a native generic record of four values; the managed object holds only a pointer to it, and
 /// each value is read from native memory on every access.
 /// </summary>
