@@ -7,6 +7,20 @@ namespace TMPro
     [Serializable]
     public partial class TMP_FontAsset : TMP_Asset
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static TMP_FontAsset()
+        {
+            Il2CppClassPointerStore<TMP_FontAsset>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_FontAsset");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TMP_FontAsset>.NativeClassPtr);
+            // No token is known for the constructor: it is looked up by name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_FontAsset>.NativeClassPtr, false, ".ctor", "System.Void");
+        }
+
+        public TMP_FontAsset(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Public constructor: allocates the native object first via the pointer constructor, then
         /// runs the game's own parameterless constructor on it.
