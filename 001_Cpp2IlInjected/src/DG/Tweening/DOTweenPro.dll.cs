@@ -194,6 +194,14 @@ namespace DG.Tweening
 	/// </summary>
 	public class ShortcutExtensionsPro : global::Il2CppSystem.Object
 	{
+		static ShortcutExtensionsPro()
+		{
+			Il2CppClassPointerStore<ShortcutExtensionsPro>.NativeClassPtr = IL2CPP.GetIl2CppClass("DOTweenPro.dll", "DG.Tweening", "ShortcutExtensionsPro");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShortcutExtensionsPro>.NativeClassPtr);
+			ShortcutExtensionsPro.NativeMethodInfoPtr_DOSpiral_Public_Static_Tweener_Transform_Single_Nullable_1_Vector3_SpiralMode_Single_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShortcutExtensionsPro>.NativeClassPtr, false, "DOSpiral", "DG.Tweening.Tweener", new string[] { "UnityEngine.Transform", "System.Single", "System.Nullable<UnityEngine.Vector3>", "DG.Tweening.SpiralMode", "System.Single", "System.Single", "System.Single", "System.Boolean" });
+			ShortcutExtensionsPro.NativeMethodInfoPtr_DOSpiral_Public_Static_Tweener_Rigidbody_Single_Nullable_1_Vector3_SpiralMode_Single_Single_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShortcutExtensionsPro>.NativeClassPtr, false, "DOSpiral", "DG.Tweening.Tweener", new string[] { "UnityEngine.Rigidbody", "System.Single", "System.Nullable<UnityEngine.Vector3>", "DG.Tweening.SpiralMode", "System.Single", "System.Single", "System.Single", "System.Boolean" });
+		}
+
 		public ShortcutExtensionsPro(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -205,6 +213,16 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.ShortcutExtensionsPro/<>c__DisplayClass2")]
 		public sealed class __c__DisplayClass2 : global::Il2CppSystem.Object
 		{
+			static __c__DisplayClass2()
+			{
+				Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShortcutExtensionsPro>.NativeClassPtr, "<>c__DisplayClass2");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass2>.NativeClassPtr);
+				ShortcutExtensionsPro.__c__DisplayClass2.NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass2>.NativeClassPtr, "target");
+				ShortcutExtensionsPro.__c__DisplayClass2.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass2>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+				ShortcutExtensionsPro.__c__DisplayClass2.NativeMethodInfoPtr__DOSpiral_b__0_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass2>.NativeClassPtr, false, "<DOSpiral>b__0", "UnityEngine.Vector3", new string[0]);
+				ShortcutExtensionsPro.__c__DisplayClass2.NativeMethodInfoPtr__DOSpiral_b__1_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass2>.NativeClassPtr, false, "<DOSpiral>b__1", "System.Void", new string[] { "UnityEngine.Vector3" });
+			}
+
 			[CallerCount(20447)]
 			public unsafe __c__DisplayClass2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass2>.NativeClassPtr))
 			{
@@ -280,6 +298,15 @@ namespace DG.Tweening
 		[ObfuscatedName("DG.Tweening.ShortcutExtensionsPro/<>c__DisplayClass5")]
 		public sealed class __c__DisplayClass5 : global::Il2CppSystem.Object
 		{
+			static __c__DisplayClass5()
+			{
+				Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShortcutExtensionsPro>.NativeClassPtr, "<>c__DisplayClass5");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass5>.NativeClassPtr);
+				ShortcutExtensionsPro.__c__DisplayClass5.NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass5>.NativeClassPtr, "target");
+				ShortcutExtensionsPro.__c__DisplayClass5.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass5>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+				ShortcutExtensionsPro.__c__DisplayClass5.NativeMethodInfoPtr__DOSpiral_b__4_Public_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass5>.NativeClassPtr, false, "<DOSpiral>b__4", "UnityEngine.Vector3", new string[0]);
+			}
+
 			[CallerCount(20447)]
 			public unsafe __c__DisplayClass5() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShortcutExtensionsPro.__c__DisplayClass5>.NativeClassPtr))
 			{
