@@ -65,6 +65,26 @@ namespace NAudio
 			return;
 		}
 		
+		public unsafe MmException (MmResult result, string function) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<MmException>.NativeClassPtr))
+		{
+			nint* arguments = stackalloc nint[2];
+			arguments[0] = (nint)(&result);
+			arguments[1] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(function);
+			nint exception = default;
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MmResult_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+		
+		public static unsafe void Try (MmResult result, string function)
+		{
+			nint* arguments = stackalloc nint[2];
+			arguments[0] = (nint)(&result);
+			arguments[1] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(function);
+			nint exception = default;
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Try_Public_Static_Void_MmResult_String_0, 0, (void**)arguments, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+		
 		// Definitions
 		[System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType // static property
