@@ -42,7 +42,7 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];
@@ -74,7 +74,7 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];
@@ -102,7 +102,7 @@ namespace UnhollowerBaseLib
         {
         }
 
-        public Il2CppStringArray(string[] array) : this(array.Length)
+        public Il2CppStringArray(string[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];
