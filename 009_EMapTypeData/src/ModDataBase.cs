@@ -7,8 +7,12 @@ using System.Linq;
 /// Mod数据管理者数据库<br />
 /// 此类提供了数据项及其内容的管理和访问。<br />
 /// </summary>
-public abstract class ModDataBase<T> where T : ModDataBaseItem, new()
+public abstract class ModDataBase<T> : Il2CppSystem.Object where T : ModDataBaseItem, new()
 {
+    protected ModDataBase(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// 当前管理数据项集合，此集合不可以为空
     /// </summary>

@@ -10,7 +10,7 @@ using UnhollowerRuntimeLib.XrefScans;
 /// </summary>
 public class ModDataCondition : ModDataBase<ModDataConditionItem>
 {
-	public unsafe string tableName
+	public override unsafe string tableName
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1731441, XrefRangeEnd = 1731443, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

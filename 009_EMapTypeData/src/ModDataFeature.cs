@@ -8,7 +8,7 @@ using UnhollowerRuntimeLib;
 
 public class ModDataFeature : ModDataBase<ModDataFeatureItem>
 {
-    public unsafe string tableName
+    public override unsafe string tableName
     {
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1731748, XrefRangeEnd = 1731750)]
         get

@@ -13,7 +13,7 @@ public class ModDataFortuitous : ModDataBase<ModDataFortuitousItem>
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe string tableName
+	public override unsafe string tableName
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1731831, XrefRangeEnd = 1731833, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -19,7 +19,7 @@ public class ModDataReward : ModDataBase<ModDataRewardItem>
 
 	private static readonly IntPtr NativeMethodInfoPtr_Export_Public_Virtual_Void_ModExportData_0;
 
-	public unsafe string tableName
+	public override unsafe string tableName
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1732195, XrefRangeEnd = 1732197, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -79,7 +79,7 @@ public class ModDataReward : ModDataBase<ModDataRewardItem>
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1732206, XrefRangeEnd = 1732208, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe string GetLinkID()
+	public override unsafe string GetLinkID()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
@@ -91,7 +91,7 @@ public class ModDataReward : ModDataBase<ModDataRewardItem>
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1732208, XrefRangeEnd = 1732211, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Export(ModExportData exportData)
+	public override unsafe void Export(ModExportData exportData)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);

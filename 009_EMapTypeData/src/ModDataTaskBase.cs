@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 
 public class ModDataTaskBase : ModDataBase<ModDataTaskBaseItem>
 {
-	public unsafe string tableName
+	public override unsafe string tableName
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2205134, XrefRangeEnd = 2205136, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
