@@ -53,7 +53,7 @@ namespace UnhollowerBaseLib
         private static readonly Dictionary<IntPtr, IntPtr> ClassesByType = new Dictionary<IntPtr, IntPtr>();
         private static readonly Dictionary<string, IntPtr> FieldsByKey = new Dictionary<string, IntPtr>();
         private static readonly Dictionary<IntPtr, int> FieldOffsets = new Dictionary<IntPtr, int>();
-        private static readonly Dictionary<IntPtr, IntPtr> StaticValues = new Dictionary<IntPtr, IntPtr>();
+        private static readonly Dictionary<IntPtr, byte[]> StaticValues = new Dictionary<IntPtr, byte[]>();
         private static readonly Dictionary<string, IntPtr> MethodsByKey = new Dictionary<string, IntPtr>();
         private static readonly Dictionary<IntPtr, MethodInfo> Methods = new Dictionary<IntPtr, MethodInfo>();
         private static readonly Dictionary<(IntPtr, IntPtr), IntPtr> Overrides = new Dictionary<(IntPtr, IntPtr), IntPtr>();
@@ -214,11 +214,16 @@ namespace UnhollowerBaseLib
             *(IntPtr*)value = *(IntPtr*)(obj + (int)il2cpp_field_get_offset(field));
         }
 
+        /// <summary>Copies a static field's value: an object pointer, or the value the host set
+        /// with SetStaticFieldValue, at its own size.</summary>
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
         {
             il2cpp_field_get_offset(field);
             lock (Sync)
-                *(IntPtr*)value = StaticValues.TryGetValue(field, out IntPtr stored) ? stored : IntPtr.Zero;
+            {
+                byte[] stored = StaticValues.TryGetValue(field, out byte[] bytes) ? bytes : new byte[IntPtr.Size];
+                stored.CopyTo(new Span<byte>(value, stored.Length));
+            }
         }
 
         /// <summary>A static field of a reference type takes the object pointer itself.</summary>
@@ -229,9 +234,7 @@ namespace UnhollowerBaseLib
 
         public static void il2cpp_field_static_set_value(IntPtr field, IntPtr value)
         {
-            il2cpp_field_get_offset(field);
-            lock (Sync)
-                StaticValues[field] = value;
+            SetStaticFieldValue(field, value);
         }
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr value)
@@ -452,6 +455,14 @@ namespace UnhollowerBaseLib
                     throw new ArgumentException("Not a native method: 0x" + method.ToString("x"));
                 info.Body = body;
             }
+        }
+
+        /// <summary>Sets a static field's value at the size of its type, as the native class holds it.</summary>
+        public static void SetStaticFieldValue<T>(IntPtr field, T value) where T : unmanaged
+        {
+            il2cpp_field_get_offset(field);
+            lock (Sync)
+                StaticValues[field] = new ReadOnlySpan<byte>(&value, sizeof(T)).ToArray();
         }
 
         /// <summary>Makes objects of a class run another method where a virtual method is called.</summary>

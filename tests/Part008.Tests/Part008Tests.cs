@@ -35,7 +35,7 @@ namespace Part008.Tests
             Body<DropConnectionRequest>(100663619, (instance, args) => Box((ulong)new DropConnectionRequest(instance)._networkId_k__BackingField));
             Body<DropConnectionRequest>(100663621, (instance, args) => Box((ushort)new DropConnectionRequest(instance)._nodeId_k__BackingField));
             Body<DropConnectionRequest>(100663623, (instance, args) => IL2CPP.ManagedStringToIl2Cpp("drop " + new DropConnectionRequest(instance)._domain_k__BackingField));
-            IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Request>.NativeClassPtr, "currentVersion"), (IntPtr)3);
+            IL2CPP.SetStaticFieldValue(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Request>.NativeClassPtr, "currentVersion"), 3);
 
             var request = new DropConnectionRequest
             {
