@@ -5,7 +5,6 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 using System.Reflection;
 
-[assembly: AssemblyVersion("0.0.0.0")]
 public class ConfBattleSkillCombine : ConfBattleSkillCombineBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0;

@@ -4,6 +4,59 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class ConfRoleAttributeLimitBase : ConfBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_abilityPointMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_abilityPointMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisBladeMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisEarthMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisFingerMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisFingerMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisFireMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisFistMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisFrozeMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisPalmMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisSpearMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisSwordMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisThunderMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisWindMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_basisWoodMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_critMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_critValueMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_expGrowMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_expGrowMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_geomancyMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_geomancyMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_guardMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_guardValueMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_healthDownStableMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_healthDownStableMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_herbalMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_herbalMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_intimacyRateMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_intimacyRateMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_luckMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_luckMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_magicFreeMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_magicFreeMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_mineMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_mineMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_moodDownRateMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_moodDownRateMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_moodMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_moodMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_moodUpRateMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_moodUpRateMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_moveSpeedMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_phycicalFreeMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_phycicalFreeMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_refineElixirMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_refineElixirMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_refineWeaponMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_refineWeaponMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_reputationMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_reputationMin_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_weaponMagicGrowMax_Public_get_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_weaponMagicGrowMin_Public_get_Int32_0;
+
 	/// <summary>
 	/// Each property reads a fresh value from the native record on every access, with nothing
 	/// cached on the managed side. Reading several limits therefore costs one native call each, and
@@ -458,5 +511,67 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
+	}
+
+	static ConfRoleAttributeLimitBase()
+	{
+		Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfRoleAttributeLimitBase");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr);
+		NativeMethodInfoPtr_get_abilityPointMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_abilityPointMax", "System.Int32");
+		NativeMethodInfoPtr_get_abilityPointMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_abilityPointMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisBladeMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisBladeMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisEarthMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisEarthMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisFingerMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisFingerMax", "System.Int32");
+		NativeMethodInfoPtr_get_basisFingerMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisFingerMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisFireMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisFireMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisFistMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisFistMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisFrozeMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisFrozeMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisPalmMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisPalmMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisSpearMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisSpearMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisSwordMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisSwordMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisThunderMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisThunderMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisWindMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisWindMin", "System.Int32");
+		NativeMethodInfoPtr_get_basisWoodMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_basisWoodMin", "System.Int32");
+		NativeMethodInfoPtr_get_critMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_critMin", "System.Int32");
+		NativeMethodInfoPtr_get_critValueMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_critValueMin", "System.Int32");
+		NativeMethodInfoPtr_get_expGrowMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_expGrowMax", "System.Int32");
+		NativeMethodInfoPtr_get_expGrowMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_expGrowMin", "System.Int32");
+		NativeMethodInfoPtr_get_geomancyMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_geomancyMax", "System.Int32");
+		NativeMethodInfoPtr_get_geomancyMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_geomancyMin", "System.Int32");
+		NativeMethodInfoPtr_get_guardMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_guardMin", "System.Int32");
+		NativeMethodInfoPtr_get_guardValueMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_guardValueMin", "System.Int32");
+		NativeMethodInfoPtr_get_healthDownStableMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_healthDownStableMax", "System.Int32");
+		NativeMethodInfoPtr_get_healthDownStableMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_healthDownStableMin", "System.Int32");
+		NativeMethodInfoPtr_get_herbalMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_herbalMax", "System.Int32");
+		NativeMethodInfoPtr_get_herbalMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_herbalMin", "System.Int32");
+		NativeMethodInfoPtr_get_intimacyRateMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_intimacyRateMax", "System.Int32");
+		NativeMethodInfoPtr_get_intimacyRateMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_intimacyRateMin", "System.Int32");
+		NativeMethodInfoPtr_get_luckMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_luckMax", "System.Int32");
+		NativeMethodInfoPtr_get_luckMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_luckMin", "System.Int32");
+		NativeMethodInfoPtr_get_magicFreeMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_magicFreeMax", "System.Int32");
+		NativeMethodInfoPtr_get_magicFreeMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_magicFreeMin", "System.Int32");
+		NativeMethodInfoPtr_get_mineMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_mineMax", "System.Int32");
+		NativeMethodInfoPtr_get_mineMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_mineMin", "System.Int32");
+		NativeMethodInfoPtr_get_moodDownRateMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_moodDownRateMax", "System.Int32");
+		NativeMethodInfoPtr_get_moodDownRateMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_moodDownRateMin", "System.Int32");
+		NativeMethodInfoPtr_get_moodMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_moodMax", "System.Int32");
+		NativeMethodInfoPtr_get_moodMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_moodMin", "System.Int32");
+		NativeMethodInfoPtr_get_moodUpRateMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_moodUpRateMax", "System.Int32");
+		NativeMethodInfoPtr_get_moodUpRateMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_moodUpRateMin", "System.Int32");
+		NativeMethodInfoPtr_get_moveSpeedMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_moveSpeedMin", "System.Int32");
+		NativeMethodInfoPtr_get_phycicalFreeMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_phycicalFreeMax", "System.Int32");
+		NativeMethodInfoPtr_get_phycicalFreeMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_phycicalFreeMin", "System.Int32");
+		NativeMethodInfoPtr_get_refineElixirMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_refineElixirMax", "System.Int32");
+		NativeMethodInfoPtr_get_refineElixirMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_refineElixirMin", "System.Int32");
+		NativeMethodInfoPtr_get_refineWeaponMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_refineWeaponMax", "System.Int32");
+		NativeMethodInfoPtr_get_refineWeaponMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_refineWeaponMin", "System.Int32");
+		NativeMethodInfoPtr_get_reputationMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_reputationMax", "System.Int32");
+		NativeMethodInfoPtr_get_reputationMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_reputationMin", "System.Int32");
+		NativeMethodInfoPtr_get_weaponMagicGrowMax_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_weaponMagicGrowMax", "System.Int32");
+		NativeMethodInfoPtr_get_weaponMagicGrowMin_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleAttributeLimitBase>.NativeClassPtr, false, "get_weaponMagicGrowMin", "System.Int32");
+	}
+
+	public ConfRoleAttributeLimitBase(IntPtr pointer) : base(pointer)
+	{
 	}
 }

@@ -3,6 +3,139 @@ using UnhollowerBaseLib;
 
 public partial class ConfSchoolPostParamBase : ConfBase
 {
+    private static readonly IntPtr NativeFieldInfoPtr__allConfList;
+    private static readonly IntPtr NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_Int32_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetItem_Public_ConfSchoolPostParamItem_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Init1_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_InheritDramaMaxTime_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfSchoolPostParamItem_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersAddEffect_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersAddUnitMaxMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersAddUnitMinMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersAddUnitParam3_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersAddUnitParam4_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersBattleID_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersJionDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersParms1_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersParms2_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersParms3_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersParms4_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersParms5_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersParms6_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersParms7_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersStartDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_bigEldersStartMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersAddUnitMaxMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersAddUnitMinMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersAddUnitParam3_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersAddUnitParam4_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersBattleCompleteDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersBattleFailedDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersBattleID_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersJionDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms10_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms11_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms1_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms2_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms3_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms4_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms5_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms6_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms7_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms8_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersParms9_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersStartDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_eldersStartMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_exceedPopulationReduce_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inAddUnitParam3_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inAddUnitParam4_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inAddUnitParam5_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inDieSchoolWeight_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inExitSchoolMaxMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inExitSchoolMinMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inExitSchoolWeight_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inJionDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inJoinCompleteDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inJoinFailDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inMaxJoinCount_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inMaxUnitCount_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inNotBattleDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inStartBattleDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inStartMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inTipMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritAddHate_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritAddUnitIntim_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritAddUnitParam3_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritAddUnitParam4_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritAddUnitParam5_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritDrama1_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritDrama2_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritDrama3_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritDrama4_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritDrama5_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritDrama6_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritHertValue_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritJionDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritJoinCompleteDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritJoinFailDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritMaxUnitCount_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritNotAgreeJoin_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritNotBattleDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritStartBattleDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritStartDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritStartMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inheritTipMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_joinAddIntimMax_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_joinAddIntimMin_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_leavePercentMin_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_leavePostMax_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_leavePostMin_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainGiveDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainGiveReward_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainHideYearMax_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainHideYearMin_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainInheritCompleteDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainInheritFailedDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainStartInheritDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType1Drama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType1IntimValue_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType1M_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType1RelationType_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType1TriggerRate_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType2Drama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType2EndDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType2Heat_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType2TriggerRate_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType3Drama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType3EndDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainType3TriggerRate_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_mainUpGrade_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_maxRealPolulationIndex_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outDieSchoolWeight_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outExitSchoolMaxMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outExitSchoolMinMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outExitSchoolWeight_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outJoinCompleteDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outJoinDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outJoinFailDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outMaxJoinCount_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outNPCAddRate1_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outNPCAddRate2_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outNPCAddRate3_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outNPCMaxCount_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outNotBattleDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outStartBattleDrama_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outStartMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_outYearAddUnitCount_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_recruitCD_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_refuseDialogue_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_schoolMainAddUnitMaxMonth_Public_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_schoolMainAddUnitMinMonth_Public_get_Int32_0;
+
     /// <summary>
     /// Static constructor that binds this wrapper to its native IL2CPP class, looking up the list
     /// field and every getter and method once so later calls can invoke them by pointer.
@@ -22,7 +155,7 @@ public partial class ConfSchoolPostParamBase : ConfBase
         // Resolves a method by its metadata token rather than by name, so each number must match
         // the compiled game assembly. A token from a different build binds the wrong method or
         // none.
-        IntPtr Method(int token) => IL2CPP.GetIl2CppMethodByToken(classPtr, token);
+        IntPtr Method(uint token) => IL2CPP.GetIl2CppMethodByToken(classPtr, token);
 
         // Fields
         NativeFieldInfoPtr__allConfList = IL2CPP.GetIl2CppField(classPtr, "_allConfList");
@@ -199,5 +332,9 @@ public partial class ConfSchoolPostParamBase : ConfBase
         // The constructor is resolved last. Its pointer is needed for creating a native instance
         // from managed code.
         NativeMethodInfoPtr__ctor_Public_Void_0 = Method(100679203);
+    }
+
+    public ConfSchoolPostParamBase(IntPtr pointer) : base(pointer)
+    {
     }
 }

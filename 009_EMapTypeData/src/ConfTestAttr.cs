@@ -1,0 +1,15 @@
+using System;
+using UnhollowerBaseLib;
+
+public class ConfTestAttr : ConfBase
+{
+    static ConfTestAttr()
+    {
+        Il2CppClassPointerStore<ConfTestAttr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfTestAttr");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfTestAttr>.NativeClassPtr);
+    }
+
+    public ConfTestAttr(IntPtr pointer) : base(pointer)
+    {
+    }
+}
