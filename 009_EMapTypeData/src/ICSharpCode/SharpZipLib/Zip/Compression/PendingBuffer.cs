@@ -1,0 +1,20 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace ICSharpCode.SharpZipLib.Zip.Compression;
+
+/// <summary>
+/// Wrapper of the native PendingBuffer; written from its callers, only the members they use.
+/// </summary>
+public class PendingBuffer : Il2CppSystem.Object
+{
+	static PendingBuffer()
+	{
+		Il2CppClassPointerStore<PendingBuffer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "ICSharpCode.SharpZipLib.Zip.Compression", "PendingBuffer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PendingBuffer>.NativeClassPtr);
+	}
+
+	public PendingBuffer(IntPtr pointer) : base(pointer)
+	{
+	}
+}
