@@ -1,6 +1,6 @@
-public partial class ConfMgr : object
+public partial class ConfMgr : Il2CppSystem.Object
 {
-	public partial class Data : object
+	public partial class Data : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Each field holds one loaded configuration table; nothing in this class fills them, so

@@ -7,6 +7,26 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
 {
     public sealed partial class __c : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_7_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_8_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_9_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_10_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_11_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_12_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_13_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_14_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_15_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_16_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_17_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_18_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_19_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_20_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_21_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_22_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_23_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_24_Internal_List_1_DynInt_WorldUnitDynData_0;
+        private static readonly IntPtr NativeMethodInfoPtr__OnInit_b__2_25_Internal_List_1_DynInt_WorldUnitDynData_0;
+
         /// <summary>
         /// Forwards one unit's dynamic data to the matching native callback and returns that
         /// callback's list. It returns null when the native side returns null, and it rethrows any
@@ -542,5 +562,44 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
             }
             return result;
         }
+
+        static __c()
+        {
+            Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConfRoleEffect>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr);
+            NativeMethodInfoPtr__OnInit_b__2_7_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_7", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_8_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_8", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_9_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_9", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_10_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_10", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_11_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_11", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_12_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_12", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_13_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_13", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_14_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_14", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_15_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_15", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_16_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_16", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_17_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_17", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_18_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_18", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_19_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_19", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_20_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_20", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_21_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_21", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_22_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_22", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_23_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_23", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_24_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_24", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+            NativeMethodInfoPtr__OnInit_b__2_25_Internal_List_1_DynInt_WorldUnitDynData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfRoleEffect.__c>.NativeClassPtr, false, "<OnInit>b__2_25", "System.Collections.Generic.List<DynInt>", "WorldUnitDynData");
+        }
+
+        public __c(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    static ConfRoleEffect()
+    {
+        Il2CppClassPointerStore<ConfRoleEffect>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfRoleEffect");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConfRoleEffect>.NativeClassPtr);
+    }
+
+    public ConfRoleEffect(IntPtr pointer) : base(pointer)
+    {
     }
 }
