@@ -4,6 +4,16 @@ using UnhollowerBaseLib.Attributes;
 
 public partial class UIModMainShop : UIModMainShopBase
 {
+	static UIModMainShop()
+	{
+		UnhollowerBaseLib.Il2CppClassPointerStore<UIModMainShop>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIModMainShop");
+		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<UIModMainShop>.NativeClassPtr);
+	}
+
+	public UIModMainShop(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	[Serializable]
 	[ObfuscatedName("UIModMainShop/<>c")]
 	public sealed partial class __c : Il2CppSystem.Object
