@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnhollowerBaseLib;
+using UnityEngine;
+using Xunit;
+
+namespace Part009.Mods.Tests
+{
+    public unsafe class Part009ModsTests
+    {
+        // A native object of the wrapper's class, wrapped without running a native constructor.
+        private static T New<T>() where T : Il2CppObjectBase
+        {
+            return (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+        }
+
+        private static IntPtr Token<T>(uint token) => IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T>.NativeClassPtr, token);
+
+        private static string TableName<T>(ModDataBase<T> table) where T : ModDataBaseItem, new() => table.tableName;
+
+        [Fact]
+        public void ModDataBaseCreatesFindsMovesAndRemovesItemsById()
+        {
+            var table = New<ModDataReward>();
+            table.items = new List<ModDataRewardItem>();
+            ModDataRewardItem a = table.CreateItem(), b = table.CreateItem(), c = table.CreateItem();
+
+            Assert.Equal(new[] { 1, 2, 3 }, table.items.Select(x => x.id));
+            Assert.Equal(3, new ModDataBaseItem(c.Pointer).id);
+            Assert.Same(b, table.GetItem(2));
+            Assert.Null(table.GetItem(4));
+
+            table.MoveItemIndex(a, 2);
+            Assert.Equal(new[] { b, c, a }, table.items);
+            table.MoveItemIndex(b, 3);
+            table.MoveItemIndex(b, -1);
+            Assert.Equal(new[] { b, c, a }, table.items);
+
+            Assert.True(table.RemoveItem(c));
+            Assert.False(table.RemoveItem(c));
+            Assert.Equal(3, table.CreateItem().id);
+        }
+
+        [Fact]
+        public void ModTablesReachTheirNativeVirtualMethodsAndHoldTheirValues()
+        {
+            IntPtr getTableName = Token<ModDataReward>(100678807), getLinkID = Token<ModDataReward>(100678809), export = Token<ModDataReward>(100678810);
+            IntPtr modClass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ModDataRewardOfAMod");
+            IntPtr modTableName = IL2CPP.GetIl2CppMethod(modClass, false, "get_tableName", "System.String");
+            IL2CPP.SetVirtualOverride(modClass, getTableName, modTableName);
+            IL2CPP.SetMethodBody(getTableName, (instance, args) => IL2CPP.ManagedStringToIl2Cpp("reward"));
+            IL2CPP.SetMethodBody(modTableName, (instance, args) => IL2CPP.ManagedStringToIl2Cpp("rewardOfAMod"));
+            IL2CPP.SetMethodBody(getLinkID, (instance, args) => IL2CPP.ManagedStringToIl2Cpp("link"));
+            IntPtr exported = IntPtr.Zero;
+            IL2CPP.SetMethodBody(export, (instance, args) => { exported = args[0]; return IntPtr.Zero; });
+
+            var reward = New<ModDataReward>();
+            ModDataBase<ModDataRewardItem> table = reward;
+            var exportData = New<ModExportData>();
+            table.Export(exportData);
+
+            Assert.Equal(("reward", "link", "reward"), (table.tableName, table.GetLinkID(), table.GetName()));
+            Assert.Equal(exportData.Pointer, exported);
+            Assert.Equal("rewardOfAMod", TableName(new ModDataReward(IL2CPP.il2cpp_object_new(modClass))));
+
+            IL2CPP.SetMethodBody(Token<ModDataCondition>(100678788), (instance, args) => IL2CPP.ManagedStringToIl2Cpp("condition"));
+            IL2CPP.SetMethodBody(Token<ModDataFeature>(100678795), (instance, args) => IL2CPP.ManagedStringToIl2Cpp("feature"));
+            IL2CPP.SetMethodBody(Token<ModDataFortuitous>(100678801), (instance, args) => IL2CPP.ManagedStringToIl2Cpp("fortuitous"));
+            IL2CPP.SetMethodBody(Token<ModDataTaskBase>(100682863), (instance, args) => IL2CPP.ManagedStringToIl2Cpp("taskBase"));
+            Assert.Equal(new[] { "condition", "feature", "fortuitous", "taskBase" },
+                new[] { TableName(New<ModDataCondition>()), TableName(New<ModDataFeature>()), TableName(New<ModDataFortuitous>()), TableName(New<ModDataTaskBase>()) });
+
+            var rewardID = New<ModDataValueInt>();
+            var key = New<ModDataValueString>();
+            var condition = New<ModDataCondition>();
+            reward.rewardID = rewardID;
+            var conditionItem = New<ModDataConditionItem>();
+            conditionItem.key = key;
+            var fortuitousItem = New<ModDataFortuitousItem>();
+            fortuitousItem.condition = condition;
+            Assert.Equal(rewardID.Pointer, new ModDataReward(reward.Pointer).rewardID.Pointer);
+            Assert.Equal(key.Pointer, new ModDataConditionItem(conditionItem.Pointer).key.Pointer);
+            Assert.Equal(condition.Pointer, new ModDataFortuitousItem(fortuitousItem.Pointer).condition.Pointer);
+            Assert.Null(New<ModDataRewardItem>().rewardType);
+        }
+    }
+}
