@@ -84,5 +84,78 @@ namespace Part009.Mods.Tests
             Assert.Equal(condition.Pointer, new ModDataFortuitousItem(fortuitousItem.Pointer).condition.Pointer);
             Assert.Null(New<ModDataRewardItem>().rewardType);
         }
+
+        [Fact]
+        public void ModEditorScreensReachTheirNativeUpdatesAndHoldTheirWidgets()
+        {
+            var calls = new List<(string, IntPtr, IntPtr)>();
+            void Record(IntPtr method, string name) => IL2CPP.SetMethodBody(method, (instance, args) =>
+            {
+                calls.Add((name, instance, args == null ? IntPtr.Zero : args[0]));
+                return IntPtr.Zero;
+            });
+            Record(Token<UIModTableReward>(100678940), "UpdateUI");
+            Record(Token<UIModTableReward>(100678941), "UpdateItemInfoUI");
+            for (uint type = 4; type <= 7; type++)
+                Record(Token<UIModTableReward>(100678939 + type), "UpdateType" + type);
+            Record(Token<UIModTableCondition>(100678932), "ConditionItem");
+            Record(Token<UIModTableFeature>(100678936), "FeatureItem");
+            Record(Token<UIModTableFortuitous>(100678938), "FortuitousItem");
+            Record(Token<UIModTableBases<ModDataCondition, ModDataConditionItem>>(100682996), "TableUpdateUI");
+            Record(Token<UIModItemPreview>(100685969), "PreviewUpdateUI");
+            Record(Token<UIModTexture>(100681462), "TextureUpdateUI");
+            Record(Token<UIModTableInputStringLong>(100686066), "InputUpdateUI");
+
+            var reward = New<UIModTableReward>();
+            var rewardItem = New<ModDataRewardItem>();
+            reward.UpdateUI();
+            reward.UpdateItemInfoUI(rewardItem);
+            reward.UpdateType4();
+            reward.UpdateType5();
+            reward.UpdateType6();
+            reward.UpdateType7();
+            var condition = New<UIModTableCondition>();
+            var conditionItem = New<ModDataConditionItem>();
+            condition.UpdateItemInfoUI(conditionItem);
+            var feature = New<UIModTableFeature>();
+            var featureItem = New<ModDataFeatureItem>();
+            feature.UpdateItemInfoUI(featureItem);
+            var fortuitous = New<UIModTableFortuitous>();
+            var fortuitousItem = New<ModDataFortuitousItem>();
+            fortuitous.UpdateItemInfoUI(fortuitousItem);
+            condition.UpdateUI();
+            var preview = New<UIModItemPreview>();
+            preview.UpdateUI();
+            var texture = New<UIModTexture>();
+            texture.UpdateUI();
+            var input = New<UIModTableInputStringLong>();
+            input.UpdateUI();
+
+            Assert.Equal(new[]
+            {
+                ("UpdateUI", reward.Pointer, IntPtr.Zero), ("UpdateItemInfoUI", reward.Pointer, rewardItem.Pointer),
+                ("UpdateType4", reward.Pointer, IntPtr.Zero), ("UpdateType5", reward.Pointer, IntPtr.Zero),
+                ("UpdateType6", reward.Pointer, IntPtr.Zero), ("UpdateType7", reward.Pointer, IntPtr.Zero),
+                ("ConditionItem", condition.Pointer, conditionItem.Pointer), ("FeatureItem", feature.Pointer, featureItem.Pointer),
+                ("FortuitousItem", fortuitous.Pointer, fortuitousItem.Pointer), ("TableUpdateUI", condition.Pointer, IntPtr.Zero),
+                ("PreviewUpdateUI", preview.Pointer, IntPtr.Zero), ("TextureUpdateUI", texture.Pointer, IntPtr.Zero),
+                ("InputUpdateUI", input.Pointer, IntPtr.Zero)
+            }, calls);
+
+            texture.texPath = "mod/tex";
+            texture.texSize = new Vector2Int { x = 64, y = 32 };
+            texture.texPreviewScale = 0.5f;
+            preview.key = "icon";
+            condition.npcATitle = "npc A";
+            var textureAgain = new UIModTexture(texture.Pointer);
+            Assert.Equal(("mod/tex", 64, 32, 0.5f), (textureAgain.texPath, textureAgain.texSize.x, textureAgain.texSize.y, textureAgain.texPreviewScale));
+            Assert.Equal("icon", new UIModItemPreview(preview.Pointer).key);
+            Assert.Equal("npc A", new UIModTableCondition(condition.Pointer).npcATitle);
+
+            var main = New<UIModMainBase>();
+            var button = New<UnityEngine.UI.Button>();
+            IL2CPP.SetMethodBody(Token<UIModMainBase>(100688337), (instance, args) => instance == main.Pointer ? button.Pointer : IntPtr.Zero);
+            Assert.Equal(button.Pointer, main.btnClose.Pointer);
+        }
     }
 }
