@@ -42,6 +42,15 @@ public partial class DataWorld : DataBase<DataWorld.World>
 					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___9__57_0, (void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
+
+			private static readonly IntPtr NativeFieldInfoPtr___9__57_0;
+
+			static __c()
+			{
+				Il2CppClassPointerStore<World.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<World>.NativeClassPtr, "<>c");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<World.__c>.NativeClassPtr);
+				NativeFieldInfoPtr___9__57_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<World.__c>.NativeClassPtr, "<>9__57_0");
+			}
 		}
 
 		[ObfuscatedName("DataWorld/World/<>c__DisplayClass65_0")]
@@ -134,5 +143,43 @@ public partial class DataWorld : DataBase<DataWorld.World>
 
 			private unsafe static readonly IntPtr NativeMethodInfoPtr__UpdateMonthTipUI_b__0_Internal_Void_0;
 		}
+
+		public class WeatherData : Il2CppSystem.Object
+		{
+			static WeatherData()
+			{
+				Il2CppClassPointerStore<World.WeatherData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<World>.NativeClassPtr, "WeatherData");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<World.WeatherData>.NativeClassPtr);
+			}
+
+			public WeatherData(IntPtr a) : base(a)
+			{
+			}
+		}
+
+		public class ModData : Il2CppSystem.Object
+		{
+			static ModData()
+			{
+				Il2CppClassPointerStore<World.ModData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<World>.NativeClassPtr, "ModData");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<World.ModData>.NativeClassPtr);
+			}
+
+			public ModData(IntPtr a) : base(a)
+			{
+			}
+		}
+
+		static World()
+		{
+			Il2CppClassPointerStore<World>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataWorld>.NativeClassPtr, "World");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<World>.NativeClassPtr);
+		}
+	}
+
+	static DataWorld()
+	{
+		Il2CppClassPointerStore<DataWorld>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataWorld");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataWorld>.NativeClassPtr);
 	}
 }

@@ -6,6 +6,10 @@ public partial class DramaFunction : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass128_2 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_unit2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass128_0_0;
+
 		// Properties
 		public unsafe WorldUnitBase unit2
 		{
@@ -62,6 +66,31 @@ public partial class DramaFunction : Il2CppSystem.Object
 				// Written through the write barrier for the same reason as the field above.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(DramaFunction.__c__DisplayClass128_2.NativeFieldInfoPtr_field_Public___c__DisplayClass128_0_0)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
+		}
+
+		static __c__DisplayClass128_2()
+		{
+			Il2CppClassPointerStore<DramaFunction.__c__DisplayClass128_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DramaFunction>.NativeClassPtr, "<>c__DisplayClass128_2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass128_2>.NativeClassPtr);
+			NativeFieldInfoPtr_unit2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass128_2>.NativeClassPtr, "unit2");
+			NativeFieldInfoPtr_field_Public___c__DisplayClass128_0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass128_2>.NativeClassPtr, "CS$<>8__locals1");
+		}
+
+		public __c__DisplayClass128_2(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public sealed class __c__DisplayClass128_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass128_0()
+		{
+			Il2CppClassPointerStore<DramaFunction.__c__DisplayClass128_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DramaFunction>.NativeClassPtr, "<>c__DisplayClass128_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass128_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass128_0(IntPtr pointer) : base(pointer)
+		{
 		}
 	}
 
@@ -461,5 +490,31 @@ public partial class DramaFunction : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_invoke(DramaFunction.__c__DisplayClass143_2.NativeMethodInfoPtr__BattleSkillTrainUp_b__1_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
+
+		static __c__DisplayClass143_2()
+		{
+			Il2CppClassPointerStore<DramaFunction.__c__DisplayClass143_2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DramaFunction>.NativeClassPtr, "<>c__DisplayClass143_2");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass143_2>.NativeClassPtr);
+			DramaFunction.__c__DisplayClass143_2.NativeFieldInfoPtr_isMax = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass143_2>.NativeClassPtr, "isMax");
+			DramaFunction.__c__DisplayClass143_2.NativeFieldInfoPtr_martialData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass143_2>.NativeClassPtr, "martialData");
+			DramaFunction.__c__DisplayClass143_2.NativeFieldInfoPtr_oldLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass143_2>.NativeClassPtr, "oldLevel");
+			DramaFunction.__c__DisplayClass143_2.NativeFieldInfoPtr_field_Public___c__DisplayClass143_1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass143_2>.NativeClassPtr, "CS$<>8__locals1");
+			DramaFunction.__c__DisplayClass143_2.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass143_2>.NativeClassPtr, false, ".ctor", "System.Void");
+			DramaFunction.__c__DisplayClass143_2.NativeMethodInfoPtr__BattleSkillTrainUp_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DramaFunction.__c__DisplayClass143_2>.NativeClassPtr, false, "<BattleSkillTrainUp>b__1", "System.Void");
+		}
+
+		public __c__DisplayClass143_2(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	static DramaFunction()
+	{
+		Il2CppClassPointerStore<DramaFunction>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DramaFunction");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DramaFunction>.NativeClassPtr);
+	}
+
+	public DramaFunction(IntPtr pointer) : base(pointer)
+	{
 	}
 }

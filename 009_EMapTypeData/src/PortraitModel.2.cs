@@ -4,9 +4,9 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 using IntPtr = System.IntPtr;
 
-public partial class PortraitModel : Object
+public partial class PortraitModel : Il2CppSystem.Object
 {
-    public sealed partial class __c__DisplayClass12_0 : Object
+    public sealed partial class __c__DisplayClass12_0 : Il2CppSystem.Object
     {
         /// <summary>
         /// Each callback that takes a GameObject follows the same order: check the instance, pack
@@ -338,6 +338,97 @@ public partial class PortraitModel : Object
             IntPtr intPtr = default(IntPtr);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CreateStatic_b__16_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__19_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__3_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__20_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__4_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__21_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__5_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__22_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__6_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__23_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__7_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__24_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__8_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__9_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__25_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__10_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__26_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__11_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__27_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__12_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__28_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__13_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__29_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__14_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__30_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__15_Internal_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__31_Internal_Void_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CreateStatic_b__16_Internal_Void_0;
+
+        static __c__DisplayClass12_0()
+        {
+            Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PortraitModel>.NativeClassPtr, "<>c__DisplayClass12_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr);
+            NativeMethodInfoPtr__CreateStatic_b__19_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__19", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__3", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__20_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__20", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__4_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__4", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__21_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__21", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__5", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__22_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__22", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__6_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__6", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__23_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__23", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__7_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__7", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__24_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__24", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__8_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__8", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__9_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__9", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__25_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__25", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__10_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__10", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__26_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__26", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__11_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__11", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__27_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__27", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__12_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__12", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__28_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__28", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__13_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__13", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__29_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__29", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__14_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__14", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__30_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__30", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__15_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__15", "System.Void");
+            NativeMethodInfoPtr__CreateStatic_b__31_Internal_Void_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__31", "System.Void", "UnityEngine.GameObject");
+            NativeMethodInfoPtr__CreateStatic_b__16_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.__c__DisplayClass12_0>.NativeClassPtr, false, "<CreateStatic>b__16", "System.Void");
+        }
+
+        public __c__DisplayClass12_0(IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

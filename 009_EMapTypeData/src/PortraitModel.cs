@@ -257,5 +257,69 @@ public partial class PortraitModel : Il2CppSystem.Object
             // surfaces to the caller rather than being ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Head_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Back_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Forehead_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_FaceRight_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_FaceLeft_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_FaceFull_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Hat_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_HairFront_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Hair_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Eyebrows_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Eyes_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Nose_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Mouth_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_FaceFullEmotion_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Body_Public_get_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__InitHeadMask_b__26_0_Private_Void_Object_Camera_0;
+
+        static DynamicPortrait()
+        {
+            Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PortraitModel>.NativeClassPtr, "DynamicPortrait");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr);
+            NativeMethodInfoPtr_get_Head_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Head", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_Back_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Back", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_Forehead_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Forehead", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_FaceRight_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_FaceRight", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_FaceLeft_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_FaceLeft", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_FaceFull_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_FaceFull", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_Hat_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Hat", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_HairFront_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_HairFront", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_Hair_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Hair", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_Eyebrows_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Eyebrows", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_Eyes_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Eyes", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_Nose_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Nose", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_Mouth_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Mouth", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_FaceFullEmotion_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_FaceFullEmotion", "UnityEngine.Transform");
+            NativeMethodInfoPtr_get_Body_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "get_Body", "UnityEngine.Transform");
+            NativeMethodInfoPtr__InitHeadMask_b__26_0_Private_Void_Object_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PortraitModel.DynamicPortrait>.NativeClassPtr, false, "<InitHeadMask>b__26_0", "System.Void", "System.Object", "UnityEngine.Camera");
+        }
+
+        public DynamicPortrait(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    static PortraitModel()
+    {
+        Il2CppClassPointerStore<PortraitModel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PortraitModel");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PortraitModel>.NativeClassPtr);
     }
 }

@@ -41,6 +41,19 @@ public partial class SoundsMgr : Il2CppSystem.Object
                 IL2CPP.il2cpp_gc_wbarrier_set_field(value2, value2 + (int)IL2CPP.il2cpp_field_get_offset(SoundsMgr.__c__DisplayClass47_0.NativeFieldInfoPtr_debugCall), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr_debugCall;
+
+        static __c__DisplayClass47_0()
+        {
+            Il2CppClassPointerStore<SoundsMgr.__c__DisplayClass47_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "<>c__DisplayClass47_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SoundsMgr.__c__DisplayClass47_0>.NativeClassPtr);
+            NativeFieldInfoPtr_debugCall = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SoundsMgr.__c__DisplayClass47_0>.NativeClassPtr, "debugCall");
+        }
+
+        public __c__DisplayClass47_0(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 
     [ObfuscatedName("SoundsMgr/<>c__DisplayClass48_0")]
@@ -197,5 +210,28 @@ public partial class SoundsMgr : Il2CppSystem.Object
         public __c__DisplayClass48_0(IntPtr a) : base(a)
         {
         }
+    }
+
+    public class SoundsEffect : Il2CppSystem.Object
+    {
+        static SoundsEffect()
+        {
+            Il2CppClassPointerStore<SoundsMgr.SoundsEffect>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr, "SoundsEffect");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SoundsMgr.SoundsEffect>.NativeClassPtr);
+        }
+
+        public SoundsEffect(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    static SoundsMgr()
+    {
+        Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SoundsMgr");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SoundsMgr>.NativeClassPtr);
+    }
+
+    public SoundsMgr(IntPtr pointer) : base(pointer)
+    {
     }
 }

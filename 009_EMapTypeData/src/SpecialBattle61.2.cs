@@ -53,5 +53,17 @@ public partial class SpecialBattle61 : SpecialBattleBase
 			: base(a)
 		{
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_battleUnit;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__IsUnitEscapeComplete_b__0_Internal_Single_UnitBattleAI_0;
+	}
+
+	static SpecialBattle61()
+	{
+		Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpecialBattle61");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr);
 	}
 }

@@ -466,4 +466,70 @@ public partial class UIPlayerInfoBase : UIBase
 			return (!(ptr == IntPtr.Zero)) ? new Text(ptr) : null;
 		}
 	}
+
+	static UIPlayerInfoBase()
+	{
+		Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIPlayerInfoBase");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr);
+		NativeFieldInfoPtr_propertyCommon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, "propertyCommon");
+		NativeFieldInfoPtr_property = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, "property");
+		NativeFieldInfoPtr_skill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, "skill");
+		NativeFieldInfoPtr_art = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, "art");
+		NativeFieldInfoPtr_prop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, "prop");
+		NativeFieldInfoPtr_log = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, "log");
+		NativeFieldInfoPtr_relation1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, "relation1");
+		NativeFieldInfoPtr_relation2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, "relation2");
+		NativeMethodInfoPtr_get_btnClose_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_btnClose", "UnityEngine.UI.Button");
+		NativeMethodInfoPtr_get_tglPrpperty_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglPrpperty", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textPrpperty_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textPrpperty", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_tglSkill_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglSkill", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textSkill_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textSkill", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_tglArt_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglArt", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textArt_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textArt", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_tglProp_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglProp", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textProp_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textProp", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_goTglPropSub_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_goTglPropSub", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_get_tglPropTitle1_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglPropTitle1", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textPropTitle1_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textPropTitle1", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_tglPropTitle2_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglPropTitle2", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textPropTitle2_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textPropTitle2", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_tglLog_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglLog", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textLog_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textLog", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_goTglLogSub_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_goTglLogSub", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_get_tglLogTitle1_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglLogTitle1", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textLogTitle1_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textLogTitle1", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_tglLogTitle2_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglLogTitle2", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textLogTitle2_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textLogTitle2", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_tglRelation_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglRelation", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textRelation_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textRelation", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_goTglRelationSub_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_goTglRelationSub", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_get_tglRelationTitle1_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglRelationTitle1", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textRelationTitle1_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textRelationTitle1", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_tglRelationTitle2_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglRelationTitle2", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textRelationTitle2_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textRelationTitle2", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_goRelation_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_goRelation", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_get_tglPToN_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglPToN", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textPToN_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textPToN", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_tglNToP_Public_get_Toggle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_tglNToP", "UnityEngine.UI.Toggle");
+		NativeMethodInfoPtr_get_textNToP_Public_get_Text_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_textNToP", "UnityEngine.UI.Text");
+		NativeMethodInfoPtr_get_goBattleNoClick_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_goBattleNoClick", "UnityEngine.GameObject");
+		NativeMethodInfoPtr_get_btnMenuNoClick_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_btnMenuNoClick", "UnityEngine.UI.Button");
+		NativeMethodInfoPtr_get_btnEquipNoClick_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_btnEquipNoClick", "UnityEngine.UI.Button");
+		NativeMethodInfoPtr_get_btnPropMenuNoClick_Public_get_Button_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "get_btnPropMenuNoClick", "UnityEngine.UI.Button");
+		NativeMethodInfoPtr_Init_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, "Init", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	public class PropertyCommon : UIGroupBase
+	{
+		static PropertyCommon()
+		{
+			Il2CppClassPointerStore<UIPlayerInfoBase.PropertyCommon>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, "PropertyCommon");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIPlayerInfoBase.PropertyCommon>.NativeClassPtr);
+		}
+
+		public PropertyCommon(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
 }

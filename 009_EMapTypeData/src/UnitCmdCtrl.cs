@@ -75,6 +75,28 @@ public partial class UnitCmdCtrl : EffectCmdBase
 				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass5_1>.NativeClassPtr));
 			}
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_dire;
+
+		private static readonly IntPtr NativeFieldInfoPtr_field_Public___c__DisplayClass5_0_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__MoveNearUnitCurDire_b__0_Internal_Void_0;
+	}
+
+	public sealed class __c__DisplayClass5_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass5_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UnitCmdCtrl>.NativeClassPtr, "<>c__DisplayClass5_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass5_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
 	}
 
 	[ObfuscatedName("UnitCmdCtrl/<>c__DisplayClass8_0")]
@@ -388,5 +410,16 @@ public partial class UnitCmdCtrl : EffectCmdBase
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__MoveNearUnitCurDireRunAnimDur_b__0_Internal_Void_0;
+	}
+
+	static UnitCmdCtrl()
+	{
+		Il2CppClassPointerStore<UnitCmdCtrl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnitCmdCtrl");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnitCmdCtrl>.NativeClassPtr);
+	}
+
+	public UnitCmdCtrl(IntPtr pointer)
+		: base(pointer)
+	{
 	}
 }

@@ -275,5 +275,147 @@ namespace Il2CppDataMessage
             get { System.IntPtr ptr; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SchoolPostInheritSelectElder, &ptr); return ptr == System.IntPtr.Zero ? null : new UIType.UITypeBase(ptr); }
             set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SchoolPostInheritSelectElder, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
         }
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactShapeRefine;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactShapeRefineSuccess;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactShapeSetSprite;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactTalenTip;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactTalentUnlock;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactSpriteSkillInfo;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_DramaSprite;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_BattleEffectPreview;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_DramaSpriteSub;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactStoneTips;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactSpriteAddStamina;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactShapeMadeStoneTip;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactShapeMadeStoneStart;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactBookInfo;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_TownFactoryMadeShape;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ArtifactSpriteLifeSkillInfo;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_GhostMountainPillar;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_MobilePaper;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_MobilePaperCache;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_WallPaper;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_DramaLetter;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolSelectStudent;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_ItemTerrain;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolBigFightSelection;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolPointRace;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolPointRaceBattle;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolBigFightScore;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolChallengeTips;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolRelocate;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolRelocateBoat;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolWarStart;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_NPCAdvGive;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolGodBeast;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolInherited;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolWarInfo;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolTaskLobby;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolPointRaceScore;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolMainLobby;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_BigFightNpcInfoPreview;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_TaoistSelect;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_SchoolPostInheritSelectElder;
+
+        static UIType()
+        {
+            Il2CppClassPointerStore<UIType>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIType");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIType>.NativeClassPtr);
+            NativeFieldInfoPtr_ArtifactShapeRefine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactShapeRefine");
+            NativeFieldInfoPtr_ArtifactShapeRefineSuccess = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactShapeRefineSuccess");
+            NativeFieldInfoPtr_ArtifactShapeSetSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactShapeSetSprite");
+            NativeFieldInfoPtr_ArtifactTalenTip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactTalenTip");
+            NativeFieldInfoPtr_ArtifactTalentUnlock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactTalentUnlock");
+            NativeFieldInfoPtr_ArtifactSpriteSkillInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactSpriteSkillInfo");
+            NativeFieldInfoPtr_DramaSprite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "DramaSprite");
+            NativeFieldInfoPtr_BattleEffectPreview = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "BattleEffectPreview");
+            NativeFieldInfoPtr_DramaSpriteSub = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "DramaSpriteSub");
+            NativeFieldInfoPtr_ArtifactStoneTips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactStoneTips");
+            NativeFieldInfoPtr_ArtifactSpriteAddStamina = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactSpriteAddStamina");
+            NativeFieldInfoPtr_ArtifactShapeMadeStoneTip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactShapeMadeStoneTip");
+            NativeFieldInfoPtr_ArtifactShapeMadeStoneStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactShapeMadeStoneStart");
+            NativeFieldInfoPtr_ArtifactBookInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactBookInfo");
+            NativeFieldInfoPtr_TownFactoryMadeShape = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "TownFactoryMadeShape");
+            NativeFieldInfoPtr_ArtifactSpriteLifeSkillInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ArtifactSpriteLifeSkillInfo");
+            NativeFieldInfoPtr_GhostMountainPillar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "GhostMountainPillar");
+            NativeFieldInfoPtr_MobilePaper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "MobilePaper");
+            NativeFieldInfoPtr_MobilePaperCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "MobilePaperCache");
+            NativeFieldInfoPtr_WallPaper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "WallPaper");
+            NativeFieldInfoPtr_DramaLetter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "DramaLetter");
+            NativeFieldInfoPtr_SchoolSelectStudent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolSelectStudent");
+            NativeFieldInfoPtr_ItemTerrain = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "ItemTerrain");
+            NativeFieldInfoPtr_SchoolBigFightSelection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolBigFightSelection");
+            NativeFieldInfoPtr_SchoolPointRace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolPointRace");
+            NativeFieldInfoPtr_SchoolPointRaceBattle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolPointRaceBattle");
+            NativeFieldInfoPtr_SchoolBigFightScore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolBigFightScore");
+            NativeFieldInfoPtr_SchoolChallengeTips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolChallengeTips");
+            NativeFieldInfoPtr_SchoolRelocate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolRelocate");
+            NativeFieldInfoPtr_SchoolRelocateBoat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolRelocateBoat");
+            NativeFieldInfoPtr_SchoolWarStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolWarStart");
+            NativeFieldInfoPtr_NPCAdvGive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "NPCAdvGive");
+            NativeFieldInfoPtr_SchoolGodBeast = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolGodBeast");
+            NativeFieldInfoPtr_SchoolInherited = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolInherited");
+            NativeFieldInfoPtr_SchoolWarInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolWarInfo");
+            NativeFieldInfoPtr_SchoolTaskLobby = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolTaskLobby");
+            NativeFieldInfoPtr_SchoolPointRaceScore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolPointRaceScore");
+            NativeFieldInfoPtr_SchoolMainLobby = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolMainLobby");
+            NativeFieldInfoPtr_BigFightNpcInfoPreview = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "BigFightNpcInfoPreview");
+            NativeFieldInfoPtr_TaoistSelect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "TaoistSelect");
+            NativeFieldInfoPtr_SchoolPostInheritSelectElder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIType>.NativeClassPtr, "SchoolPostInheritSelectElder");
+        }
+
+        public class UITypeBase : Il2CppSystem.Object
+        {
+            static UITypeBase()
+            {
+                Il2CppClassPointerStore<UIType.UITypeBase>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<UIType>.NativeClassPtr, "UITypeBase");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UIType.UITypeBase>.NativeClassPtr);
+            }
+
+            public UITypeBase(System.IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -7,8 +7,178 @@ namespace Il2CppEvritia
 {
     public partial class UINPCInfoBase : UIBase
     {
+        static UINPCInfoBase()
+        {
+            Il2CppClassPointerStore<UINPCInfoBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UINPCInfoBase");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UINPCInfoBase>.NativeClassPtr);
+        }
+
         public partial class Heart : UIGroupBase
         {
+            private static readonly IntPtr NativeMethodInfoPtr_get_nPCInfo_Public_get_UINPCInfo_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goGroupRoot_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmpty_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_btnAddSeed_Public_get_Button_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textAddSeed_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textWu_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgEmpty_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textBroken_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgBroken_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmptyEffectLevel_1_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmptyEffectLevel_1BG_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmptyEffectLevel_1Led_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEmptyEffectLevel_1_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmptyEffectLevel_2_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmptyEffectLevel_2BG_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmptyEffectLevel_2Led_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEmptyEffectLevel_2_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmptyEffectLevel_3_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmptyEffectLevel_3BG_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEmptyEffectLevel_3Led_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEmptyEffectLevel_3_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEmptyEffectDown_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goSeed_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgSeedIcon_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goSeedIconRoot_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textSeedName_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgSeedFill_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgMo_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textSeedDescribe_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textSeedDescribe2_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goHeart_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgHeartIcon_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goHeartEffectRoot_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goSeedCool_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgSeedCool_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgNewSeed_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goNewSeedRoot_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textHeartName_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goHeartTips_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textHeartDescribe_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_srDescribe_Public_get_ScrollRect_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textHeartDescribe_En_Private_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textHeartDescribe2_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goHeartFateFeature_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textHeartFateFeature_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgSkillIcon_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEffectUp_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEffectDown_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffect_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgUpEffect_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goUpEffectLed_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_imgDownEffect_Public_get_Image_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goDownEffectLed_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel1_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel1BG_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel1Led_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEffectLevel1_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel2_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel2BG_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel2Led_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEffectLevel2_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel3_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel3BG_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel3Led_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEffectLevel3_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel_1_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel_1BG_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel_1Led_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEffectLevel_1_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel_2_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel_2BG_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel_2Led_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEffectLevel_2_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel_3_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel_3BG_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goEffectLevel_3Led_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textEffectLevel_3_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goFateFeature_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_goFateFeatureItem_Public_get_GameObject_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_textFateFeature_Public_get_Text_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_Transform_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             /// <summary>
             /// Runs once, before first use of Heart; every native accessor pointer below depends on
             /// the class pointer set here, so any call through them before this finishes would get

@@ -24,5 +24,13 @@ namespace DG.Tweening
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_IsSameOrSubclassOf_Public_Static_Boolean_Type_Type_0;
+
+		static DOTweenAnimationExtensions()
+		{
+			// A static class cannot be a type argument, so its native class is kept in a local.
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DG.Tweening", "DOTweenAnimationExtensions");
+			IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+			DOTweenAnimationExtensions.NativeMethodInfoPtr_IsSameOrSubclassOf_Public_Static_Boolean_Type_Type_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsSameOrSubclassOf", "System.Boolean", "System.Type", "System.Type");
+		}
 	}
 }
