@@ -99,7 +99,7 @@ namespace Part009.Tests
         }
 
         [Fact]
-        public void ConfMgrVariantBaseGetterHandsBackTheNativeTable()
+        public void ConfMgrTablesHandBackTheNativeTable()
         {
             ConfMgrVariantBase mgr = New(p => new ConfMgrVariantBase(p));
             IntPtr getter = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConfMgrVariantBase>.NativeClassPtr, false, "get_npcAction1001", "ConfNpcAction1001");
@@ -110,6 +110,14 @@ namespace Part009.Tests
             IL2CPP.SetMethodBody(getter, (self, args) => IntPtr.Zero);
             Assert.Null(mgr.npcAction1001);
             IL2CPP.SetMethodBody(getter, null);
+
+            ConfMgr.Data data = New(p => new ConfMgr.Data(p));
+            IntPtr slot = data.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConfMgr.Data>.NativeClassPtr, "modEnum"));
+            IntPtr modEnum = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfModEnum>.NativeClassPtr);
+            *(IntPtr*)slot = modEnum;
+            Assert.Equal(modEnum, data.modEnum.Pointer);
+            *(IntPtr*)slot = IntPtr.Zero;
+            Assert.Null(data.modEnum);
         }
     }
 }
