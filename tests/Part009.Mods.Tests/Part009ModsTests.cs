@@ -157,5 +157,62 @@ namespace Part009.Mods.Tests
             IL2CPP.SetMethodBody(Token<UIModMainBase>(100688337), (instance, args) => instance == main.Pointer ? button.Pointer : IntPtr.Zero);
             Assert.Equal(button.Pointer, main.btnClose.Pointer);
         }
+
+        [Fact]
+        public void ModMgrHandsItsArgumentsCallbacksAndResultsAcross()
+        {
+            var mgr = New<ModMgr>();
+            var sprite = New<Sprite>();
+            var clip = New<AudioClip>();
+            var loaded = New<DataStruct<ModExportData.Data, string>>();
+            var data = New<ModExportData.Data>();
+            IntPtr loadedClass = Il2CppClassPointerStore<DataStruct<ModExportData.Data, string>>.NativeClassPtr;
+            *(IntPtr*)(loaded.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(loadedClass, "t1"))) = data.Pointer;
+            *(IntPtr*)(loaded.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(loadedClass, "t2"))) = IL2CPP.ManagedStringToIl2Cpp("mod.json");
+            var ids = New<Il2CppSystem.Collections.Generic.List<ulong>>();
+            var seen = new List<object>();
+            void Body(uint token, Il2CppMethodBody body) => IL2CPP.SetMethodBody(Token<ModMgr>(token), (instance, args) =>
+            {
+                Assert.Equal(mgr.Pointer, instance);
+                return body(instance, args);
+            });
+            string Arg(IntPtr* args, int i) => IL2CPP.Il2CppStringToManaged(args[i]);
+            Body(100664960, (i, a) => { seen.Add(Arg(a, 0) + "/" + Arg(a, 1)); return sprite.Pointer; });
+            Body(100664959, (i, a) => { seen.Add(Arg(a, 0)); return sprite.Pointer; });
+            Body(100664961, (i, a) => { seen.Add(Arg(a, 0)); return clip.Pointer; });
+            Body(100664958, (i, a) => Arg(a, 0) == "bad.json" ? throw new InvalidOperationException("no mod in bad.json") : loaded.Pointer);
+            Body(100664956, (i, a) => { seen.Add(a[0]); return IntPtr.Zero; });
+            Body(100664957, (i, a) => { seen.Add("LoadAllMod"); return IntPtr.Zero; });
+            Body(100664964, (i, a) => { seen.Add(a[0]); return IntPtr.Zero; });
+            Body(100664962, (i, a) => { seen.Add(Arg(a, 0)); seen.Add(a[1]); return IntPtr.Zero; });
+            Body(100664965, (i, a) => ids.Pointer);
+            Body(100664966, (i, a) => { seen.Add(a[0]); return IntPtr.Zero; });
+
+            var init = New<Il2CppSystem.Action>();
+            var intoCache = New<Il2CppSystem.Action<bool>>();
+            var wavLoaded = New<Il2CppSystem.Action<AudioClip>>();
+            Assert.Equal(sprite.Pointer, mgr.LoadSprite("ui_atlas", "icon_7").Pointer);
+            Assert.Equal(sprite.Pointer, mgr.LoadSpriteBigTex("big/bg.png").Pointer);
+            Assert.Equal(clip.Pointer, mgr.LoadWav("sounds/hit.wav").Pointer);
+            DataStruct<ModExportData.Data, string> mod = mgr.LoadMod("mod.json");
+            Assert.Equal((data.Pointer, "mod.json"), (mod.t1.Pointer, mod.t2));
+            Assert.Equal("no mod in bad.json", Assert.Throws<Il2CppException>(() => mgr.LoadMod("bad.json")).Message);
+            mgr.Init(init);
+            mgr.LoadAllMod();
+            mgr.IntoCache(intoCache);
+            mgr.LoadWavAsync("sounds/bgm.wav", wavLoaded);
+            Assert.Equal(ids.Pointer, mgr.GetLoadModsPublishedFileId().Pointer);
+            mgr.SaveLoadModsPublishedFileId(ids);
+            Assert.Equal(new object[] { "ui_atlas/icon_7", "big/bg.png", "sounds/hit.wav", init.Pointer, "LoadAllMod", intoCache.Pointer, "sounds/bgm.wav", wavLoaded.Pointer, ids.Pointer }, seen);
+
+            var bigs = New<Il2CppSystem.Collections.Generic.Dictionary<string, string>>();
+            mgr.allBigs = bigs;
+            var debug = New<DataStruct<string, string>>();
+            ModMgr.debugModExportData = debug;
+            Assert.Equal(bigs.Pointer, new ModMgr(mgr.Pointer).allBigs.Pointer);
+            Assert.Equal(debug.Pointer, ModMgr.debugModExportData.Pointer);
+            ModMgr.debugModExportData = null;
+            Assert.Null(ModMgr.debugModExportData);
+        }
     }
 }
