@@ -215,15 +215,14 @@ namespace UnhollowerBaseLib
         }
 
         /// <summary>Copies a static field's value: an object pointer, or the value the host set
-        /// with SetStaticFieldValue, at its own size.</summary>
+        /// with SetStaticFieldValue, at its own size. A field never set copies nothing, so the
+        /// caller's zeroed local reads as the default of its type.</summary>
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
         {
             il2cpp_field_get_offset(field);
             lock (Sync)
-            {
-                byte[] stored = StaticValues.TryGetValue(field, out byte[] bytes) ? bytes : new byte[IntPtr.Size];
-                stored.CopyTo(new Span<byte>(value, stored.Length));
-            }
+                if (StaticValues.TryGetValue(field, out byte[] stored))
+                    stored.CopyTo(new Span<byte>(value, stored.Length));
         }
 
         /// <summary>A static field of a reference type takes the object pointer itself.</summary>
