@@ -7,18 +7,26 @@ extern alias P003;
 extern alias P004;
 extern alias P007;
 extern alias P008;
+extern alias P009;
 extern alias P011;
 extern alias P012;
 using System;
 using UnhollowerBaseLib;
 using AnalysisFailedException = P002::Cpp2IlInjected.AnalysisFailedException;
 using ClassCompilerGeneratedPrivate16 = P003::ClassCompilerGeneratedPrivate16;
+using ConfSchoolTax = P009::ConfSchoolTax;
+using ConfSchoolTaxItem = P009::ConfSchoolTaxItem;
 using CreateMatchResponse = P008::UnityEngine.Networking.Match.CreateMatchResponse;
+using EffectTool = P009::EffectTool;
 using MmException = P012::NAudio.MmException;
 using MmResult = P012::NAudio.MmResult;
+using ModDataReward = P009::ModDataReward;
+using ModDataRewardItem = P009::ModDataRewardItem;
+using ModMgr = P009::ModMgr;
 using Response = P008::UnityEngine.Networking.Match.Response;
 using TMP_FontAsset = P004::TMPro.TMP_FontAsset;
 using TokenAttribute = P002::Cpp2IlInjected.TokenAttribute;
+using UnitCtrlBase = P009::UnitCtrlBase;
 using VisualManager = P001::DG.Tweening.DOTweenVisualManager;
 using WebResponseStream = P011::Il2CppSystem.Net.WebResponseStream;
 using XElement = P007::Il2CppSystem.Xml.Linq.XElement;
@@ -81,6 +89,37 @@ namespace Example
             var response = new CreateMatchResponse { address = "127.0.0.1", port = 7777 };
             response.SetFailure("timeout");
             Console.WriteLine($"CreateMatchResponse {response.address}:{response.port} success={response.success} info={response.extendedInfo}");
+
+            // Part 009: a config table's native OnInit, a row's fields, the mod manager's sprite
+            // loader, a mod table's own item logic and a skill tool's DataStruct result.
+            var tax = new ConfSchoolTax(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolTax>.NativeClassPtr));
+            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfSchoolTax>.NativeClassPtr, 100678081),
+                (instance, args) => { Console.WriteLine("native ConfSchoolTax.OnInit on its own table: " + (instance == tax.Pointer)); return IntPtr.Zero; });
+            tax.OnInit();
+            var row = new ConfSchoolTaxItem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfSchoolTaxItem>.NativeClassPtr)) { stable = 3, taxPercent = 15 };
+            Console.WriteLine($"ConfSchoolTaxItem read back: stable {new ConfSchoolTaxItem(row.Pointer).stable}, tax {new ConfSchoolTaxItem(row.Pointer).taxPercent}%");
+
+            var mods = new ModMgr(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModMgr>.NativeClassPtr));
+            var sprite = new UnityEngine.Sprite(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Sprite>.NativeClassPtr));
+            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr>.NativeClassPtr, 100664960), (instance, args) =>
+            {
+                Console.WriteLine($"native ModMgr.LoadSprite({IL2CPP.Il2CppStringToManaged(args[0])}, {IL2CPP.Il2CppStringToManaged(args[1])})");
+                return sprite.Pointer;
+            });
+            Console.WriteLine("the host's sprite came back: " + (mods.LoadSprite("ui_atlas", "icon_7").Pointer == sprite.Pointer));
+            var rewards = new ModDataReward(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModDataReward>.NativeClassPtr)) { items = new System.Collections.Generic.List<ModDataRewardItem>() };
+            rewards.CreateItem();
+            Console.WriteLine("second reward id: " + rewards.CreateItem().id);
+
+            var unit = new UnitCtrlBase(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitCtrlBase>.NativeClassPtr));
+            IntPtr hpClass = Il2CppClassPointerStore<P009::DataStruct<int, int>>.NativeClassPtr;
+            IntPtr hp = IL2CPP.il2cpp_object_new(hpClass);
+            *(int*)(hp + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(hpClass, "t1"))) = 900;
+            *(int*)(hp + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(hpClass, "t2"))) = 55;
+            IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EffectTool>.NativeClassPtr, false, "GetTotalHPAndShield", "DataStruct`2<System.Int32,System.Int32>", "UnitCtrlBase"),
+                (instance, args) => args[0] == unit.Pointer ? hp : IntPtr.Zero);
+            var total = EffectTool.GetTotalHPAndShield(unit);
+            Console.WriteLine($"EffectTool.GetTotalHPAndShield: hp {total.t1}, shield {total.t2}");
 
             // Part 011: the host's native getter hands back a WebResponseStream's status code.
             IntPtr streamClass = Il2CppClassPointerStore<WebResponseStream>.NativeClassPtr;
