@@ -32,7 +32,7 @@ public class UIModMainFunctionBase : UIBase
 			IntPtr intPtr = (IntPtr)0;
 			// The argument array is null because the getter takes no parameters; the native call
 			// reads nothing through it.
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_btnCreateFeature_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -50,7 +50,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textCreateFeature_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -66,7 +66,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_btnCreateFortuitous_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -82,7 +82,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textCreateFortuitous_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -98,7 +98,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_btnCreateNPC_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -114,7 +114,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textCreateNPC_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -130,7 +130,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_btnSaveProject_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -146,7 +146,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textSaveProject_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -167,7 +167,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_tglAutoSave_Public_get_Toggle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -183,7 +183,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textAutoSave_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -199,7 +199,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_btnExport_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -215,7 +215,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textExport_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -231,7 +231,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_btnDebug_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -247,7 +247,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textDebug_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -268,7 +268,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textNameTile_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -288,7 +288,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_iptName_Public_get_InputField_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -304,7 +304,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textNamePlaceholder_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -320,7 +320,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textDescTitle_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -340,7 +340,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_iptDesc_Public_get_InputField_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -356,7 +356,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textDescPlaceholder_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -376,7 +376,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_btnExitProject_Public_get_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -392,7 +392,7 @@ public class UIModMainFunctionBase : UIBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)0;
-			void** ptr = null;
+			void* ptr = null;
 			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textTitle_Public_get_Text_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr2 = num;
@@ -410,7 +410,7 @@ public class UIModMainFunctionBase : UIBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = (IntPtr)0;
-		void** ptr = null;
+		void* ptr = null;
 		// Il2CppObjectBaseToPtr is used for the vtable lookup and the NotNull form for the call
 		// target. On a released or null wrapper the NotNull call throws before anything is invoked
 		// on the native side.
@@ -432,7 +432,7 @@ public class UIModMainFunctionBase : UIBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIModMainFunctionBase>.NativeClassPtr))
 	{
 		IntPtr intPtr = (IntPtr)0;
-		void** ptr = null;
+		void* ptr = null;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -420,7 +420,7 @@ namespace UnhollowerBaseLib
             }
         }
 
-        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, ref IntPtr exc)
+        public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void* param, ref IntPtr exc)
         {
             Il2CppMethodBody body;
             lock (Sync)
