@@ -19,7 +19,7 @@ namespace UnhollowerBaseLib
     public static unsafe class IL2CPP
     {
         // Object header: class pointer and monitor, as in the native runtime.
-        public const int ObjectHeaderSize = 16;
+        private const int ObjectHeaderSize = 16;
         // Every instance field gets a slot of its own, wide enough for the widest value the
         // wrappers write (a Vector3, an ulong, two pointers).
         private const int FieldSlotSize = 16;
@@ -31,10 +31,8 @@ namespace UnhollowerBaseLib
             public IntPtr Handle;
             public IntPtr TypeHandle;
             public string Assembly, Namespace, Name;
-            public IntPtr DeclaringClass;
             public IntPtr GenericDefinition;
             public IntPtr[] GenericArguments;
-            public IntPtr ElementClass;
             public int ValueSize = FieldSlotSize;
             public Type ManagedType;
             public IntPtr TypeObject;
@@ -104,7 +102,7 @@ namespace UnhollowerBaseLib
         {
             ClassInfo outer = Class(enclosingType);
             return Intern("nested|" + enclosingType.ToString("x") + "|" + nestedTypeName,
-                () => new ClassInfo { Assembly = outer.Assembly, Namespace = outer.Namespace, Name = nestedTypeName, DeclaringClass = enclosingType });
+                () => new ClassInfo { Assembly = outer.Assembly, Namespace = outer.Namespace, Name = nestedTypeName });
         }
 
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => Class(klass).TypeHandle;
@@ -125,7 +123,7 @@ namespace UnhollowerBaseLib
             return Intern(key.ToString(), () => new ClassInfo
             {
                 Assembly = definition.Assembly, Namespace = definition.Namespace, Name = definition.Name,
-                DeclaringClass = definition.DeclaringClass, GenericDefinition = genericDefinition,
+                GenericDefinition = genericDefinition,
                 GenericArguments = (IntPtr[])arguments.Clone()
             });
         }
@@ -139,8 +137,6 @@ namespace UnhollowerBaseLib
         public static string il2cpp_class_get_namespace(IntPtr klass) => Class(klass).Namespace;
 
         public static string il2cpp_class_get_assemblyname(IntPtr klass) => Class(klass).Assembly;
-
-        public static IntPtr il2cpp_class_get_declaring_type(IntPtr klass) => Class(klass).DeclaringClass;
 
         public static void il2cpp_runtime_class_init(IntPtr klass) => Class(klass);
 
@@ -157,7 +153,7 @@ namespace UnhollowerBaseLib
                 {
                     IntPtr runtimeType = GetIl2CppClass("mscorlib.dll", "System", "RuntimeType");
                     IntPtr typeObject = il2cpp_object_new(runtimeType);
-                    *(IntPtr*)(typeObject + (int)il2cpp_field_get_offset(GetIl2CppField(runtimeType, "_impl"))) = type;
+                    *FieldSlot(typeObject, runtimeType, "_impl") = type;
                     info.TypeObject = typeObject;
                 }
                 return info.TypeObject;
@@ -207,6 +203,12 @@ namespace UnhollowerBaseLib
                     throw new ArgumentException("Not a native field: 0x" + field.ToString("x"));
                 return (uint)offset;
             }
+        }
+
+        /// <summary>The slot of a field of one of the runtime's own classes in an object.</summary>
+        private static IntPtr* FieldSlot(IntPtr obj, IntPtr klass, string fieldName)
+        {
+            return (IntPtr*)(obj + (int)il2cpp_field_get_offset(GetIl2CppField(klass, fieldName)));
         }
 
         public static void il2cpp_field_get_value(IntPtr obj, IntPtr field, void* value)
@@ -339,7 +341,7 @@ namespace UnhollowerBaseLib
         {
             ClassInfo element = Class(elementClass);
             return Intern("array|" + elementClass.ToString("x") + "|" + rank,
-                () => new ClassInfo { Assembly = element.Assembly, Namespace = element.Namespace, Name = element.Name + "[]", ElementClass = elementClass });
+                () => new ClassInfo { Assembly = element.Assembly, Namespace = element.Namespace, Name = element.Name + "[]" });
         }
 
         public static IntPtr il2cpp_array_new(IntPtr elementClass, ulong length, int elementSize)
@@ -394,14 +396,14 @@ namespace UnhollowerBaseLib
         {
             IntPtr methodInfoClass = GetIl2CppClass("mscorlib.dll", "System.Reflection", "MethodInfo");
             IntPtr obj = il2cpp_object_new(methodInfoClass);
-            *(IntPtr*)(obj + (int)il2cpp_field_get_offset(GetIl2CppField(methodInfoClass, "mhandle"))) = method;
+            *FieldSlot(obj, methodInfoClass, "mhandle") = method;
             return obj;
         }
 
         public static IntPtr il2cpp_method_get_from_reflection(IntPtr method)
         {
             IntPtr methodInfoClass = GetIl2CppClass("mscorlib.dll", "System.Reflection", "MethodInfo");
-            return *(IntPtr*)(method + (int)il2cpp_field_get_offset(GetIl2CppField(methodInfoClass, "mhandle")));
+            return *FieldSlot(method, methodInfoClass, "mhandle");
         }
 
         public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)
@@ -477,14 +479,14 @@ namespace UnhollowerBaseLib
         {
             IntPtr exceptionClass = GetIl2CppClass("mscorlib.dll", "System", "Exception");
             IntPtr exception = il2cpp_object_new(exceptionClass);
-            *(IntPtr*)(exception + (int)il2cpp_field_get_offset(GetIl2CppField(exceptionClass, "_message"))) = ManagedStringToIl2Cpp(message);
+            *FieldSlot(exception, exceptionClass, "_message") = ManagedStringToIl2Cpp(message);
             return exception;
         }
 
         internal static string ExceptionMessage(IntPtr exception)
         {
             IntPtr exceptionClass = GetIl2CppClass("mscorlib.dll", "System", "Exception");
-            return Il2CppStringToManaged(*(IntPtr*)(exception + (int)il2cpp_field_get_offset(GetIl2CppField(exceptionClass, "_message"))));
+            return Il2CppStringToManaged(*FieldSlot(exception, exceptionClass, "_message"));
         }
     }
 }

@@ -7,10 +7,7 @@ namespace UnhollowerBaseLib
     {
         public Il2CppException(IntPtr exception) : base(IL2CPP.ExceptionMessage(exception))
         {
-            ExceptionPointer = exception;
         }
-
-        public IntPtr ExceptionPointer { get; }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)
         {
