@@ -175,11 +175,19 @@ public partial class DataWorld : DataBase<DataWorld.World>
 			Il2CppClassPointerStore<World>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataWorld>.NativeClassPtr, "World");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<World>.NativeClassPtr);
 		}
+
+		public World(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 
 	static DataWorld()
 	{
 		Il2CppClassPointerStore<DataWorld>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataWorld");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataWorld>.NativeClassPtr);
+	}
+
+	public DataWorld(IntPtr pointer) : base(pointer)
+	{
 	}
 }

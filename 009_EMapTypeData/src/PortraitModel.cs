@@ -322,4 +322,8 @@ public partial class PortraitModel : Il2CppSystem.Object
         Il2CppClassPointerStore<PortraitModel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PortraitModel");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PortraitModel>.NativeClassPtr);
     }
+
+    public PortraitModel(IntPtr pointer) : base(pointer)
+    {
+    }
 }

@@ -66,4 +66,8 @@ public partial class SpecialBattle61 : SpecialBattleBase
 		Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SpecialBattle61");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SpecialBattle61>.NativeClassPtr);
 	}
+
+	public SpecialBattle61(IntPtr pointer) : base(pointer)
+	{
+	}
 }

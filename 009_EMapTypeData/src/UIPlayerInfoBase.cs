@@ -520,6 +520,10 @@ public partial class UIPlayerInfoBase : UIBase
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UIPlayerInfoBase>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
+	public UIPlayerInfoBase(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public class PropertyCommon : UIGroupBase
 	{
 		static PropertyCommon()

@@ -734,4 +734,8 @@ public partial class WorldUnitDynData : Il2CppSystem.Object
 		Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "WorldUnitDynData");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldUnitDynData>.NativeClassPtr);
 	}
+
+	public WorldUnitDynData(IntPtr pointer) : base(pointer)
+	{
+	}
 }

@@ -13,6 +13,10 @@ namespace Il2CppEvritia
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UINPCInfoBase>.NativeClassPtr);
         }
 
+        public UINPCInfoBase(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public partial class Heart : UIGroupBase
         {
             private static readonly IntPtr NativeMethodInfoPtr_get_nPCInfo_Public_get_UINPCInfo_0;
