@@ -119,5 +119,30 @@ namespace Part009.Tests
             *(IntPtr*)slot = IntPtr.Zero;
             Assert.Null(data.modEnum);
         }
+
+        [Fact]
+        public void ConfMgrWrappedFromItsPointerReachesTheNativeGettersAndInit()
+        {
+            ConfMgr mgr = New(p => new ConfMgr(p));
+            IntPtr cls = Il2CppClassPointerStore<ConfMgr>.NativeClassPtr;
+            IntPtr getModEnum = IL2CPP.GetIl2CppMethod(cls, false, "get_modEnum", "ConfModEnum");
+            IntPtr getBossValue = IL2CPP.GetIl2CppMethod(cls, false, "get_battleAIBossValue", "ConfBattleAIBossValue");
+            IntPtr init = IL2CPP.GetIl2CppMethod(cls, false, "Init", "System.Void", "System.Action");
+            IntPtr modEnum = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfModEnum>.NativeClassPtr);
+            IntPtr bossValue = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfBattleAIBossValue>.NativeClassPtr);
+            var call = New(p => new Il2CppSystem.Action(p));
+            IntPtr handed = IntPtr.Zero;
+            IL2CPP.SetMethodBody(getModEnum, (self, args) => self == mgr.Pointer ? modEnum : IntPtr.Zero);
+            IL2CPP.SetMethodBody(getBossValue, (self, args) => self == mgr.Pointer ? bossValue : IntPtr.Zero);
+            IL2CPP.SetMethodBody(init, (self, args) => { handed = self == mgr.Pointer ? args[0] : IntPtr.Zero; return IntPtr.Zero; });
+
+            Assert.Equal((modEnum, bossValue), (mgr.modEnum.Pointer, mgr.battleAIBossValue.Pointer));
+            mgr.Init(call);
+            Assert.Equal(call.Pointer, handed);
+            IL2CPP.SetMethodBody(getBossValue, null);
+            Assert.Null(mgr.battleAIBossValue);
+            foreach (IntPtr method in new[] { getModEnum, getBossValue, init })
+                IL2CPP.SetMethodBody(method, null);
+        }
     }
 }
