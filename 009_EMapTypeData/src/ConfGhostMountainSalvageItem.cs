@@ -124,13 +124,13 @@ public class ConfGhostMountainSalvageItem : ConfBaseItem
     }
 
     /// <summary>
-    /// Unlike the prop and monster tables, the chest table holds rows of strings, not integers.
+    /// Like the prop and monster tables, the chest table holds rows of integers.
     /// </summary>
-    public unsafe Il2CppReferenceArray<Il2CppStringArray> chestGen {
+    public unsafe Il2CppReferenceArray<Il2CppStructArray<int>> chestGen {
         get  {
                 IntPtr fieldPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ConfGhostMountainSalvageItem.NativeFieldInfoPtr_chestGen));
                 IntPtr intPtr = *(IntPtr*)((void*)fieldPtr);
-                return (intPtr != (IntPtr)0) ? new Il2CppReferenceArray<Il2CppStringArray>(intPtr) : null;
+                return (intPtr != (IntPtr)0) ? new Il2CppReferenceArray<Il2CppStructArray<int>>(intPtr) : null;
         }
         set {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
