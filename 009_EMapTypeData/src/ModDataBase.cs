@@ -81,8 +81,8 @@ public abstract class ModDataBase<T> : Il2CppSystem.Object where T : ModDataBase
     public T CreateItem()
     {
         var item = new T();
-        // The id is one past the current count, so 3 items give the new one id 4.
-        item.id = items.Count + 1;
+        // The id is one past the largest id in use, so ids 1, 2 and 3 give the new one id 4.
+        item.id = items.Count == 0 ? 1 : items.Max(x => x.id) + 1;
         items.Add(item);
         return item;
     }

@@ -40,6 +40,8 @@ namespace Part009.Mods.Tests
             Assert.True(table.RemoveItem(c));
             Assert.False(table.RemoveItem(c));
             Assert.Equal(3, table.CreateItem().id);
+            Assert.True(table.RemoveItem(a));
+            Assert.Equal(4, table.CreateItem().id);
         }
 
         [Fact]
