@@ -2,7 +2,8 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// Wrapper for the game's GameMgr class, whose static members ConfMgr.15.cs imports.
+/// Wrapper for the game's GameMgr class, whose static members
+/// ConfMgr+Data.NpcGoals101To115.cs imports.
 /// </summary>
 public class GameMgr : Il2CppSystem.Object
 {

@@ -2,7 +2,8 @@ using System;
 using UnhollowerBaseLib;
 
 /// <summary>
-/// Wrapper for the game's LocalizeComponent class, whose static members ConfMgr.15.cs imports.
+/// Wrapper for the game's LocalizeComponent class, whose static members
+/// ConfMgr+Data.NpcGoals101To115.cs imports.
 /// </summary>
 public class LocalizeComponent : Il2CppSystem.Object
 {
