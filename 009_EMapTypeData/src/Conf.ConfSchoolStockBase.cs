@@ -138,8 +138,8 @@ public class ConfSchoolStockBase : ConfBase
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfSchoolStockBase>.NativeClassPtr, 100679401);
     }
 
-    public ConfSchoolStockBase(IntPtr a)
-        : base(a)
+    public ConfSchoolStockBase(IntPtr pointer)
+        : base(pointer)
     {
     }
 }

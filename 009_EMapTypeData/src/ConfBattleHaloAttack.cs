@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 
 public class ConfBattleHaloAttack : ConfBattleHaloAttackBase
 {
-    public ConfBattleHaloAttack(IntPtr a): base(a)
+    public ConfBattleHaloAttack(IntPtr pointer): base(pointer)
     {
     }
 

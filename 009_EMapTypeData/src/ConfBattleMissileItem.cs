@@ -95,7 +95,7 @@ public class ConfBattleMissileItem : ConfBaseItem
     /// Wraps a native object that already exists, without creating or initialising anything. Clone
     /// uses this path for its result.
     /// </summary>
-    public ConfBattleMissileItem(IntPtr objectPointer) : base(objectPointer)
+    public ConfBattleMissileItem(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -46,7 +46,7 @@ public class ConfBattleSkillAttackItem : ConfBaseItem
     /// Wraps an existing native object by handle; this allocates nothing and runs no native
     /// constructor.
     /// </summary>
-    public ConfBattleSkillAttackItem(IntPtr handle) : base(handle)
+    public ConfBattleSkillAttackItem(IntPtr pointer) : base(pointer)
     {
     }
 

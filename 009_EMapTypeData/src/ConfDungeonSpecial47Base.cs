@@ -119,5 +119,5 @@ public class ConfDungeonSpecial47Base : ConfBase
 		}
 
 		// Constructors
-		public ConfDungeonSpecial47Base(IntPtr a) : base(a) {}
+		public ConfDungeonSpecial47Base(IntPtr pointer) : base(pointer) {}
 	}

@@ -113,5 +113,5 @@ public class ConfDungeonSpecial48Base : ConfBase
 		}
 
 		// Constructors
-		public ConfDungeonSpecial48Base(IntPtr a) : base(a) {}
+		public ConfDungeonSpecial48Base(IntPtr pointer) : base(pointer) {}
 	}

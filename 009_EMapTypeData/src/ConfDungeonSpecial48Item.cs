@@ -103,5 +103,5 @@ public class ConfDungeonSpecial48Item : ConfBaseItem
 		}
 
 		// Constructors
-		public ConfDungeonSpecial48Item(IntPtr a) : base(a) {}
+		public ConfDungeonSpecial48Item(IntPtr pointer) : base(pointer) {}
 	}

@@ -94,7 +94,7 @@ public class ConfGameSettingCursorBase : ConfBase
 	/// <summary>
 	/// Wraps an existing native object without allocating or constructing anything.
 	/// </summary>
-	public ConfGameSettingCursorBase(IntPtr a) : base(a)
+	public ConfGameSettingCursorBase(IntPtr pointer) : base(pointer)
 	{
 	}
 

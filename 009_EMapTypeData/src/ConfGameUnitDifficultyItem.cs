@@ -50,7 +50,7 @@ public class ConfGameUnitDifficultyItem : ConfBaseItem
 	/// <summary>
 	/// Wraps an existing native pointer and does no native construction.
 	/// </summary>
-	public ConfGameUnitDifficultyItem(IntPtr a) : base(a)
+	public ConfGameUnitDifficultyItem(IntPtr pointer) : base(pointer)
 	{
 	}
 

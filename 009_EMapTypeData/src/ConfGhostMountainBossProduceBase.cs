@@ -78,7 +78,7 @@ public class ConfGhostMountainBossProduceBase : ConfBase
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
-	public ConfGhostMountainBossProduceBase(IntPtr a) : base(a)
+	public ConfGhostMountainBossProduceBase(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -26,7 +26,7 @@ public class ConfGhostMountainBossProduceItem : ConfBaseItem
 
 	private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_ConfGhostMountainBossProduceItem_0;
 
-	public ConfGhostMountainBossProduceItem(IntPtr a) : base(a)
+	public ConfGhostMountainBossProduceItem(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -57,7 +57,7 @@ public class ConfMultiReward : ConfMultiRewardBase
 	/// <summary>
 	/// Wraps an existing native object pointer without running any native constructor.
 	/// </summary>
-	public unsafe ConfMultiReward(IntPtr value) : base(value)
+	public unsafe ConfMultiReward(IntPtr pointer) : base(pointer)
 	{
 	}
 

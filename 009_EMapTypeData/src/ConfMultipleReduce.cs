@@ -34,7 +34,7 @@ public class ConfMultipleReduce : ConfMultipleReduceBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public unsafe ConfMultipleReduce(IntPtr value) : base(value)
+	public unsafe ConfMultipleReduce(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -32,7 +32,7 @@ public class ConfNewTipTask : ConfNewTipTaskBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public unsafe ConfNewTipTask(IntPtr value) : base(value)
+	public unsafe ConfNewTipTask(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -34,7 +34,7 @@ public class ConfNoticeBase : ConfNoticeBaseBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public unsafe ConfNoticeBase(IntPtr value) : base(value)
+	public unsafe ConfNoticeBase(IntPtr pointer) : base(pointer)
 	{
 	}
 

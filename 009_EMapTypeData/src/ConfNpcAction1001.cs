@@ -33,7 +33,7 @@ public class ConfNpcAction1001 : ConfNpcAction1001Base
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public unsafe ConfNpcAction1001(IntPtr value) : base(value)
+	public unsafe ConfNpcAction1001(IntPtr pointer) : base(pointer)
 	{
 	}
 

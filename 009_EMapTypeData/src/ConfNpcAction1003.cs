@@ -33,7 +33,7 @@ public class ConfNpcAction1003 : ConfNpcAction1003Base
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public unsafe ConfNpcAction1003(IntPtr value) : base(value)
+	public unsafe ConfNpcAction1003(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -8,8 +8,8 @@ using UnhollowerBaseLib.Attributes;
 /// </summary>
 public class ConfRoleLogBase : ConfRoleLogBaseBase
 {
-    public ConfRoleLogBase(IntPtr aValue)
-        : base(aValue)
+    public ConfRoleLogBase(IntPtr pointer)
+        : base(pointer)
     {
     }
 

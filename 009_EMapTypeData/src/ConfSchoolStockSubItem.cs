@@ -154,7 +154,7 @@ public class ConfSchoolStockSubItem : ConfBaseItem
     /// <summary>
     /// Wraps an existing native object without allocating or running any native constructor.
     /// </summary>
-    public ConfSchoolStockSubItem(IntPtr a) : base(a)
+    public ConfSchoolStockSubItem(IntPtr pointer) : base(pointer)
     {
     }
 }

@@ -304,8 +304,8 @@ public class ConfSchoolWarBossBase : ConfBase
 	/// Wraps an existing native object without running any native constructor. The pointer must
 	/// refer to an object of this class or one derived from it.
 	/// </summary>
-	public ConfSchoolWarBossBase(IntPtr a)
-		: base(a)
+	public ConfSchoolWarBossBase(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 

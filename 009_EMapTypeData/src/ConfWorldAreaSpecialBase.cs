@@ -131,7 +131,7 @@ public class ConfWorldAreaSpecialBase : ConfBase
 		ConfWorldAreaSpecialBase.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfWorldAreaSpecialBase>.NativeClassPtr, 100680801);
 	}
 
-	public ConfWorldAreaSpecialBase(IntPtr obj0) : base(obj0)
+	public ConfWorldAreaSpecialBase(IntPtr pointer) : base(pointer)
 	{
 	}
 

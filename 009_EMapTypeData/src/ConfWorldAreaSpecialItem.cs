@@ -57,7 +57,7 @@ public class ConfWorldAreaSpecialItem : ConfBaseItem
 	/// Wraps an existing native object without running any native constructor; used to wrap
 	/// pointers returned from native calls.
 	/// </summary>
-	public ConfWorldAreaSpecialItem(IntPtr obj0) : base(obj0)
+	public ConfWorldAreaSpecialItem(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -44,7 +44,7 @@ public class ConfWorldTerr1001 : ConfWorldTerr1001Base
         ConfWorldTerr1001.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConfWorldTerr1001>.NativeClassPtr, 100682208U);
     }
 
-    public ConfWorldTerr1001(IntPtr a) : base(a)
+    public ConfWorldTerr1001(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -30,8 +30,8 @@ public class DataStruct<T1> : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_T1_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataStruct<T1>>.NativeClassPtr, false, ".ctor", "System.Void", "T1");
 	}
 
-	public DataStruct(IntPtr a)
-		: base(a)
+	public DataStruct(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -68,8 +68,8 @@ public class DataStruct<T1, T2> : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_T1_T2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataStruct<T1, T2>>.NativeClassPtr, false, ".ctor", "System.Void", "T1", "T2");
 	}
 
-	public DataStruct(IntPtr a)
-		: base(a)
+	public DataStruct(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -112,8 +112,8 @@ public class DataStruct<T1, T2, T3> : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_T1_T2_T3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DataStruct<T1, T2, T3>>.NativeClassPtr, false, ".ctor", "System.Void", "T1", "T2", "T3");
 	}
 
-	public DataStruct(IntPtr a)
-		: base(a)
+	public DataStruct(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -179,8 +179,8 @@ public class DataStruct<T1, T2, T3, T4> : Il2CppSystem.Object
 	/// Wraps an existing native object; no native constructor runs, so the pointer must already
 	/// refer to an instance of this exact closed type.
 	/// </summary>
-	public DataStruct(IntPtr a)
-		: base(a)
+	public DataStruct(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -236,8 +236,8 @@ public class DataStruct<T1, T2, T3, T4, T5> : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_T1_T2_T3_T4_T5_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DataStruct<T1, T2, T3, T4, T5>>.NativeClassPtr, 100683549);
 	}
 
-	public DataStruct(IntPtr a)
-		: base(a)
+	public DataStruct(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -301,8 +301,8 @@ public class DataStruct<T1, T2, T3, T4, T5, T6> : Il2CppSystem.Object
 		NativeMethodInfoPtr__ctor_Public_Void_T1_T2_T3_T4_T5_T6_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DataStruct<T1, T2, T3, T4, T5, T6>>.NativeClassPtr, 100683550);
 	}
 
-	public DataStruct(IntPtr a)
-		: base(a)
+	public DataStruct(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

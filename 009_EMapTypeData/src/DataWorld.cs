@@ -133,7 +133,7 @@ public partial class DataWorld : DataBase<DataWorld.World>
 				NativeMethodInfoPtr__UpdateMonthTipUI_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<World.__c__DisplayClass65_0>.NativeClassPtr, 100716497);
 			}
 
-			public __c__DisplayClass65_0(IntPtr a) : base(a)
+			public __c__DisplayClass65_0(IntPtr pointer) : base(pointer)
 			{
 			}
 
@@ -152,7 +152,7 @@ public partial class DataWorld : DataBase<DataWorld.World>
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<World.WeatherData>.NativeClassPtr);
 			}
 
-			public WeatherData(IntPtr a) : base(a)
+			public WeatherData(IntPtr pointer) : base(pointer)
 			{
 			}
 		}
@@ -165,7 +165,7 @@ public partial class DataWorld : DataBase<DataWorld.World>
 				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<World.ModData>.NativeClassPtr);
 			}
 
-			public ModData(IntPtr a) : base(a)
+			public ModData(IntPtr pointer) : base(pointer)
 			{
 			}
 		}

@@ -7,7 +7,7 @@ using UnityEngine;
 
 public class EffectTargetUnitSkillAnimCtrl : MonoBehaviour
 {
-	public EffectTargetUnitSkillAnimCtrl(IntPtr A_0) : base(A_0)
+	public EffectTargetUnitSkillAnimCtrl(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -52,7 +52,7 @@ public class FixPatch10 : FixPatchBase
 	/// <summary>
 	/// Wraps an existing native object without running any constructor.
 	/// </summary>
-	public FixPatch10(IntPtr a) : base(a)
+	public FixPatch10(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -52,7 +52,7 @@ public class FixPatch11 : FixPatchBase
 	/// <summary>
 	/// Wraps an existing native object without running any constructor.
 	/// </summary>
-	public FixPatch11(IntPtr a) : base(a)
+	public FixPatch11(IntPtr pointer) : base(pointer)
 	{
 	}
 

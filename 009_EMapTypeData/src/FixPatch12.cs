@@ -52,7 +52,7 @@ public class FixPatch12 : FixPatchBase
 	/// <summary>
 	/// Wraps an existing native object without running any constructor.
 	/// </summary>
-	public FixPatch12(IntPtr a) : base(a)
+	public FixPatch12(IntPtr pointer) : base(pointer)
 	{
 	}
 

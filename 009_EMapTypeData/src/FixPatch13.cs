@@ -52,7 +52,7 @@ public class FixPatch13 : FixPatchBase
 	/// <summary>
 	/// Wraps an existing native object without running any constructor.
 	/// </summary>
-	public FixPatch13(IntPtr a) : base(a)
+	public FixPatch13(IntPtr pointer) : base(pointer)
 	{
 	}
 

@@ -59,7 +59,7 @@ public abstract class FortuitousEventTool : Il2CppSystem.Object
     /// <summary>
     /// Wraps an existing native object pointer; it does not create a new native object.
     /// </summary>
-    public FortuitousEventTool(IntPtr a) : base(a)
+    public FortuitousEventTool(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -111,8 +111,8 @@ public abstract class GamePlatformType : Il2CppSystem.Object
 		NativeFieldInfoPtr_IOS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlatformType>.NativeClassPtr, "IOS");
 	}
 
-	public GamePlatformType(IntPtr a)
-		: base(a)
+	public GamePlatformType(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

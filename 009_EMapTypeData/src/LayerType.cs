@@ -57,8 +57,8 @@ public abstract class LayerType : Il2CppSystem.Object
 		NativeFieldInfoPtr_Barrier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LayerType>.NativeClassPtr, "Barrier");
 	}
 
-	public LayerType(IntPtr a)
-		: base(a)
+	public LayerType(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

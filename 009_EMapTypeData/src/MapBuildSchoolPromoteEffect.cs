@@ -48,7 +48,7 @@ public class MapBuildSchoolPromoteEffect : MapBuildSubSchoolBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	public MapBuildSchoolPromoteEffect(IntPtr intPtr) : base(intPtr)
+	public MapBuildSchoolPromoteEffect(IntPtr pointer) : base(pointer)
 	{
 	}
 

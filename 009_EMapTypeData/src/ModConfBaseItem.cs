@@ -12,8 +12,8 @@ public class ModConfBaseItem : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModConfBaseItem>.NativeClassPtr);
 	}
 
-	public ModConfBaseItem(IntPtr a)
-		: base(a)
+	public ModConfBaseItem(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -29,8 +29,8 @@ public class ModConfBattleAbilityBaseItem : ModConfBaseItem
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModConfBattleAbilityBaseItem>.NativeClassPtr);
 	}
 
-	public ModConfBattleAbilityBaseItem(IntPtr a)
-		: base(a)
+	public ModConfBattleAbilityBaseItem(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -46,8 +46,8 @@ public class ModConfBattleSkillAttackItem : ModConfBaseItem
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModConfBattleSkillAttackItem>.NativeClassPtr);
 	}
 
-	public ModConfBattleSkillAttackItem(IntPtr a)
-		: base(a)
+	public ModConfBattleSkillAttackItem(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -63,8 +63,8 @@ public class ModConfBattleStepBaseItem : ModConfBaseItem
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModConfBattleStepBaseItem>.NativeClassPtr);
 	}
 
-	public ModConfBattleStepBaseItem(IntPtr a)
-		: base(a)
+	public ModConfBattleStepBaseItem(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

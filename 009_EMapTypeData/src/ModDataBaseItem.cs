@@ -38,8 +38,8 @@ public class ModDataBaseItem : Il2CppSystem.Object
 		ModDataBaseItem.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ModDataBaseItem>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
-	public ModDataBaseItem(IntPtr a)
-		: base(a)
+	public ModDataBaseItem(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

@@ -52,7 +52,7 @@ public class ModDataFeature : ModDataBase<ModDataFeatureItem>
     /// Wraps an existing native object without running its constructor; use this for pointers
     /// returned by the runtime.
     /// </summary>
-    public ModDataFeature(IntPtr a) : base(a)
+    public ModDataFeature(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -139,8 +139,8 @@ public partial class ModDataFeatureItem : ModDataBaseItem
 	/// Wraps an existing native object without constructing it; getters in this file use it to hand
 	/// out views onto child objects.
 	/// </summary>
-	public ModDataFeatureItem(IntPtr a)
-		: base(a)
+	public ModDataFeatureItem(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 

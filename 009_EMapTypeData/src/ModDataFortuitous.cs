@@ -53,8 +53,8 @@ public class ModDataFortuitous : ModDataBase<ModDataFortuitousItem>
 		ModDataFortuitous.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModDataFortuitous>.NativeClassPtr, 100678802);
 	}
 
-	public ModDataFortuitous(IntPtr a)
-		: base(a)
+	public ModDataFortuitous(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 

@@ -86,7 +86,7 @@ public class ModDataFortuitousItem : ModDataBaseItem
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModDataFortuitousItem>.NativeClassPtr, 100678800);
     }
 
-    public ModDataFortuitousItem(IntPtr a) : base(a)
+    public ModDataFortuitousItem(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -115,8 +115,8 @@ public class ModDataReward : ModDataBase<ModDataRewardItem>
 		ModDataReward.NativeMethodInfoPtr_Export_Public_Virtual_Void_ModExportData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModDataReward>.NativeClassPtr, 100678810);
 	}
 
-	public ModDataReward(IntPtr a)
-		: base(a)
+	public ModDataReward(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 

@@ -148,8 +148,8 @@ public class ModDataRewardItem : ModDataBaseItem
 		ModDataRewardItem.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModDataRewardItem>.NativeClassPtr, 100678806);
 	}
 
-	public ModDataRewardItem(IntPtr a)
-		: base(a)
+	public ModDataRewardItem(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 

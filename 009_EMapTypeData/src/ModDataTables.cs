@@ -12,8 +12,8 @@ public class ModDataDramaDialogue : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataDramaDialogue>.NativeClassPtr);
 	}
 
-	public ModDataDramaDialogue(IntPtr a)
-		: base(a)
+	public ModDataDramaDialogue(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -29,8 +29,8 @@ public class ModDataDramaNpc : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataDramaNpc>.NativeClassPtr);
 	}
 
-	public ModDataDramaNpc(IntPtr a)
-		: base(a)
+	public ModDataDramaNpc(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -46,8 +46,8 @@ public class ModDataDramaOptions : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataDramaOptions>.NativeClassPtr);
 	}
 
-	public ModDataDramaOptions(IntPtr a)
-		: base(a)
+	public ModDataDramaOptions(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -63,8 +63,8 @@ public class ModDataFortuitousEvent : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataFortuitousEvent>.NativeClassPtr);
 	}
 
-	public ModDataFortuitousEvent(IntPtr a)
-		: base(a)
+	public ModDataFortuitousEvent(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -80,8 +80,8 @@ public class ModDataItemProps : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataItemProps>.NativeClassPtr);
 	}
 
-	public ModDataItemProps(IntPtr a)
-		: base(a)
+	public ModDataItemProps(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -97,8 +97,8 @@ public class ModDataMapPosition : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataMapPosition>.NativeClassPtr);
 	}
 
-	public ModDataMapPosition(IntPtr a)
-		: base(a)
+	public ModDataMapPosition(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -114,8 +114,8 @@ public class ModDataNpcAddWorld : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataNpcAddWorld>.NativeClassPtr);
 	}
 
-	public ModDataNpcAddWorld(IntPtr a)
-		: base(a)
+	public ModDataNpcAddWorld(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -131,8 +131,8 @@ public class ModDataNpcCondition : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataNpcCondition>.NativeClassPtr);
 	}
 
-	public ModDataNpcCondition(IntPtr a)
-		: base(a)
+	public ModDataNpcCondition(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -148,8 +148,8 @@ public class ModDataRoleCreateFeature : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataRoleCreateFeature>.NativeClassPtr);
 	}
 
-	public ModDataRoleCreateFeature(IntPtr a)
-		: base(a)
+	public ModDataRoleCreateFeature(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -165,8 +165,8 @@ public class ModDataRoleEffect : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataRoleEffect>.NativeClassPtr);
 	}
 
-	public ModDataRoleEffect(IntPtr a)
-		: base(a)
+	public ModDataRoleEffect(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -182,8 +182,8 @@ public class ModDataWorldFortuitousEventBase : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataWorldFortuitousEventBase>.NativeClassPtr);
 	}
 
-	public ModDataWorldFortuitousEventBase(IntPtr a)
-		: base(a)
+	public ModDataWorldFortuitousEventBase(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

@@ -23,8 +23,8 @@ public class ModDataTaskBaseItem : ModDataBaseItem
 		ModDataTaskBaseItem.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ModDataTaskBaseItem>.NativeClassPtr, false, ".ctor", "System.Void");
 	}
 
-	public ModDataTaskBaseItem(IntPtr a)
-		: base(a)
+	public ModDataTaskBaseItem(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

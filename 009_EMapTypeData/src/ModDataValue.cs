@@ -12,8 +12,8 @@ public class ModDataValueInt : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataValueInt>.NativeClassPtr);
 	}
 
-	public ModDataValueInt(IntPtr a)
-		: base(a)
+	public ModDataValueInt(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -29,8 +29,8 @@ public class ModDataValueString : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataValueString>.NativeClassPtr);
 	}
 
-	public ModDataValueString(IntPtr a)
-		: base(a)
+	public ModDataValueString(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -46,8 +46,8 @@ public class ModDataValueTableLocalText : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModDataValueTableLocalText>.NativeClassPtr);
 	}
 
-	public ModDataValueTableLocalText(IntPtr a)
-		: base(a)
+	public ModDataValueTableLocalText(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -63,8 +63,8 @@ public class IModDataValueString : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IModDataValueString>.NativeClassPtr);
 	}
 
-	public IModDataValueString(IntPtr a)
-		: base(a)
+	public IModDataValueString(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

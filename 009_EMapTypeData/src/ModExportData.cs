@@ -15,8 +15,8 @@ public class ModExportData : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModExportData.Data>.NativeClassPtr);
 		}
 
-		public Data(IntPtr a)
-			: base(a)
+		public Data(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 	}
@@ -27,8 +27,8 @@ public class ModExportData : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModExportData>.NativeClassPtr);
 	}
 
-	public ModExportData(IntPtr a)
-		: base(a)
+	public ModExportData(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

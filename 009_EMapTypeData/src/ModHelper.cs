@@ -12,8 +12,8 @@ public class ModHelper : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModHelper>.NativeClassPtr);
 	}
 
-	public ModHelper(IntPtr a)
-		: base(a)
+	public ModHelper(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

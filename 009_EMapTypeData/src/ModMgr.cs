@@ -261,7 +261,7 @@ public class ModMgr : Il2CppSystem.Object
 	/// Wraps an existing native object and does not run the native constructor. Use this only with
 	/// a pointer to a live ModMgr.
 	/// </summary>
-	public ModMgr(IntPtr a) : base(a)
+	public ModMgr(IntPtr pointer) : base(pointer)
 	{
 	}
 
@@ -647,7 +647,7 @@ public class ModMgr : Il2CppSystem.Object
 		/// <summary>
 		/// Wraps an existing native holder without running its constructor.
 		/// </summary>
-		public __c__DisplayClass10_0(IntPtr a) : base(a)
+		public __c__DisplayClass10_0(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -734,7 +734,7 @@ public class ModMgr : Il2CppSystem.Object
 			ModMgr.__c__DisplayClass11_0.NativeMethodInfoPtr__LoadMod_b__0_Internal_Boolean_ProjectData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr.__c__DisplayClass11_0>.NativeClassPtr, 100700471);
 		}
 
-		public __c__DisplayClass11_0(IntPtr a) : base(a)
+		public __c__DisplayClass11_0(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -861,7 +861,7 @@ public class ModMgr : Il2CppSystem.Object
 			ModMgr.__c__DisplayClass15_0.NativeMethodInfoPtr__LoadWavAsync_b__0_Internal_Void_AudioClip_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr.__c__DisplayClass15_0>.NativeClassPtr, 100700473);
 		}
 
-		public __c__DisplayClass15_0(IntPtr a) : base(a)
+		public __c__DisplayClass15_0(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -1066,7 +1066,7 @@ public class ModMgr : Il2CppSystem.Object
 			ModMgr.__c__DisplayClass17_0.NativeMethodInfoPtr__IntoCache_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr.__c__DisplayClass17_0>.NativeClassPtr, 100700477);
 		}
 
-		public __c__DisplayClass17_0(IntPtr a) : base(a)
+		public __c__DisplayClass17_0(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -1150,7 +1150,7 @@ public class ModMgr : Il2CppSystem.Object
 			ModMgr.__c__DisplayClass17_1.NativeMethodInfoPtr__IntoCache_b__0_Internal_Boolean_ProjectData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr.__c__DisplayClass17_1>.NativeClassPtr, 100700479);
 		}
 
-		public __c__DisplayClass17_1(IntPtr a) : base(a)
+		public __c__DisplayClass17_1(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -1219,7 +1219,7 @@ public class ModMgr : Il2CppSystem.Object
 			ModMgr.__c__DisplayClass17_2.NativeMethodInfoPtr__IntoCache_b__1_Internal_Boolean_ProjectData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr.__c__DisplayClass17_2>.NativeClassPtr, 100700481);
 		}
 
-		public __c__DisplayClass17_2(IntPtr a) : base(a)
+		public __c__DisplayClass17_2(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -1329,7 +1329,7 @@ public class ModMgr : Il2CppSystem.Object
 			ModMgr.__c__DisplayClass17_3.NativeMethodInfoPtr__IntoCache_b__2_Internal_Boolean_ModData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModMgr.__c__DisplayClass17_3>.NativeClassPtr, 100700483);
 		}
 
-		public __c__DisplayClass17_3(IntPtr a) : base(a)
+		public __c__DisplayClass17_3(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -1443,7 +1443,7 @@ public class ModMgr : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public __c__DisplayClass17_4(IntPtr a) : base(a)
+		public __c__DisplayClass17_4(IntPtr pointer) : base(pointer)
 		{
 		}
 

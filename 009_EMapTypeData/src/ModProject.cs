@@ -15,8 +15,8 @@ public class ModProject : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModProject.ProjectData>.NativeClassPtr);
 		}
 
-		public ProjectData(IntPtr a)
-			: base(a)
+		public ProjectData(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 	}
@@ -27,8 +27,8 @@ public class ModProject : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModProject>.NativeClassPtr);
 	}
 
-	public ModProject(IntPtr a)
-		: base(a)
+	public ModProject(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

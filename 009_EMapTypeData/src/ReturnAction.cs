@@ -15,8 +15,8 @@ public class ReturnAction<T> : Il2CppSystem.Object
 		})).TypeHandle.value);
 	}
 
-	public ReturnAction(IntPtr a)
-		: base(a)
+	public ReturnAction(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
@@ -36,8 +36,8 @@ public class ReturnAction<T1, T2> : Il2CppSystem.Object
 		})).TypeHandle.value);
 	}
 
-	public ReturnAction(IntPtr a)
-		: base(a)
+	public ReturnAction(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

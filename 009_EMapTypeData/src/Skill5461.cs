@@ -165,8 +165,8 @@ public class Skill5461 : SkillSpecial
 	/// Wraps a native object that already exists. No native constructor runs, so the object's
 	/// current state is kept.
 	/// </summary>
-	public Skill5461(IntPtr intPtr)
-		: base(intPtr)
+	public Skill5461(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 
@@ -355,8 +355,8 @@ public class Skill5461 : SkillSpecial
 		/// <summary>
 		/// Wraps an existing native closure without running its constructor.
 		/// </summary>
-		public __c__DisplayClass4_0(IntPtr intPtr)
-			: base(intPtr)
+		public __c__DisplayClass4_0(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 
@@ -663,8 +663,8 @@ public class Skill5461 : SkillSpecial
 		/// <summary>
 		/// Wraps an existing native inner closure without running its constructor.
 		/// </summary>
-		public __c__DisplayClass4_1(IntPtr intPtr)
-			: base(intPtr)
+		public __c__DisplayClass4_1(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 

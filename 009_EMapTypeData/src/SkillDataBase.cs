@@ -128,7 +128,7 @@ public class SkillDataBase : Il2CppSystem.Object
 	/// This wraps an existing native object and runs no native constructor. The accessors use it to
 	/// turn raw field pointers into wrappers.
 	/// </summary>
-	public SkillDataBase(IntPtr a) : base(a)
+	public SkillDataBase(IntPtr pointer) : base(pointer)
 	{
 	}
 
@@ -560,7 +560,7 @@ public class SkillDataBase : Il2CppSystem.Object
 			SkillDataBase.__c__DisplayClass19_0.NativeMethodInfoPtr__Init_b__2_Internal_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillDataBase.__c__DisplayClass19_0>.NativeClassPtr, 100701572);
 		}
 
-		public __c__DisplayClass19_0(IntPtr a) : base(a)
+		public __c__DisplayClass19_0(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -725,7 +725,7 @@ public class SkillDataBase : Il2CppSystem.Object
 			SkillDataBase.__c__DisplayClass19_1.NativeMethodInfoPtr__Init_b__10_Internal_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillDataBase.__c__DisplayClass19_1>.NativeClassPtr, 100701577);
 		}
 
-		public __c__DisplayClass19_1(IntPtr a) : base(a)
+		public __c__DisplayClass19_1(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -884,7 +884,7 @@ public class SkillDataBase : Il2CppSystem.Object
 			SkillDataBase.__c.NativeMethodInfoPtr__Init_b__19_11_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SkillDataBase.__c>.NativeClassPtr, 100701585);
 		}
 
-		public __c(IntPtr a) : base(a)
+		public __c(IntPtr pointer) : base(pointer)
 		{
 		}
 

@@ -207,7 +207,7 @@ public partial class SoundsMgr : Il2CppSystem.Object
         /// Wraps an existing native object without allocating or running its constructor; used by
         /// the getters that wrap returned pointers.
         /// </summary>
-        public __c__DisplayClass48_0(IntPtr a) : base(a)
+        public __c__DisplayClass48_0(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -14,8 +14,8 @@ public abstract class TaskTool : Il2CppSystem.Object
         NativeMethodInfoPtr_IsArea_Public_Static_Boolean_WorldUnitBase_Vector2Int_List_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TaskTool>.NativeClassPtr, 100695346);
     }
 
-    public TaskTool(IntPtr ptr)
-        : base(ptr)
+    public TaskTool(IntPtr pointer)
+        : base(pointer)
     {
     }
 

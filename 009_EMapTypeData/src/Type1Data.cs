@@ -93,8 +93,8 @@ public partial class ModDataFeatureItem
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
-			public __c(IntPtr a)
-				: base(a)
+			public __c(IntPtr pointer)
+				: base(pointer)
 			{
 			}
 
@@ -165,8 +165,8 @@ public partial class ModDataFeatureItem
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Type1Data>.NativeClassPtr, 100694701);
 		}
 
-		public Type1Data(IntPtr a)
-			: base(a)
+		public Type1Data(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 

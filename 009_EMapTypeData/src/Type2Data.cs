@@ -62,8 +62,8 @@ public partial class ModDataFeatureItem
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Type2Data>.NativeClassPtr, 100694703);
 		}
 
-		public Type2Data(IntPtr a)
-			: base(a)
+		public Type2Data(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 

@@ -85,8 +85,8 @@ public partial class ModDataFeatureItem
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
 
-			public __c(IntPtr a)
-				: base(a)
+			public __c(IntPtr pointer)
+				: base(pointer)
 			{
 			}
 
@@ -163,8 +163,8 @@ public partial class ModDataFeatureItem
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Type3Data>.NativeClassPtr, 100694705);
 		}
 
-		public Type3Data(IntPtr a)
-			: base(a)
+		public Type3Data(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 

@@ -137,7 +137,7 @@ public partial class UICreatePlayerBase
         /// Wraps an object that already exists in the native runtime; the pointer is passed
         /// unchanged to the base wrapper, and no native constructor runs here.
         /// </summary>
-        public Property(IntPtr ptr) : base(ptr) { }
+        public Property(IntPtr pointer) : base(pointer) { }
         #pragma warning restore CS0109
 
         /// <summary>

@@ -13,7 +13,7 @@ public class UIModMainBase : UIBase
     /// Wraps an existing native object pointer without calling any native constructor; used when a
     /// native reference is handed back from the runtime.
     /// </summary>
-    public UIModMainBase(IntPtr obj0) : base(obj0)
+    public UIModMainBase(IntPtr pointer) : base(pointer)
     {
     }
 

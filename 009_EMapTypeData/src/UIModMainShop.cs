@@ -36,7 +36,7 @@ public partial class UIModMainShop : UIModMainShopBase
 			UIModMainShop.__c.NativeMethodInfoPtr__UpdateListUI_b__14_2_Internal_Boolean_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<UIModMainShop.__c>.NativeClassPtr, 100707553);
 		}
 
-		public __c(IntPtr a) : base(a)
+		public __c(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -195,7 +195,7 @@ public partial class UIModMainShop : UIModMainShopBase
 			UIModMainShop.__c__DisplayClass11_0.NativeMethodInfoPtr__Init_b__7_Internal_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<UIModMainShop.__c__DisplayClass11_0>.NativeClassPtr, 100707547);
 		}
 
-		public __c__DisplayClass11_0(IntPtr a) : base(a)
+		public __c__DisplayClass11_0(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -388,7 +388,7 @@ public partial class UIModMainShop : UIModMainShopBase
 			UIModMainShop.__c__DisplayClass11_1.NativeMethodInfoPtr__Init_b__8_Internal_Void_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<UIModMainShop.__c__DisplayClass11_1>.NativeClassPtr, 100707549);
 		}
 
-		public __c__DisplayClass11_1(IntPtr a) : base(a)
+		public __c__DisplayClass11_1(IntPtr pointer) : base(pointer)
 		{
 		}
 

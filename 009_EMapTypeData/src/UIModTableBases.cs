@@ -86,7 +86,7 @@ public class UIModTableBases<T1, T2> : UIModTable where T1 : ModDataBase<T2>, ne
         /// Wraps an existing native object without running any native constructor. Every field
         /// getter uses this form when it wraps values.
         /// </summary>
-        public __c__DisplayClass8_0(IntPtr a) : base(a) {
+        public __c__DisplayClass8_0(IntPtr pointer) : base(pointer) {
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -217,7 +217,7 @@ public class UIModTableBases<T1, T2> : UIModTable where T1 : ModDataBase<T2>, ne
             NativeMethodInfoPtr__UpdateUI_b__4_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass8_1>.NativeClassPtr, 100705122);
         }
 
-        public __c__DisplayClass8_1(IntPtr a) : base(a) {
+        public __c__DisplayClass8_1(IntPtr pointer) : base(pointer) {
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -347,7 +347,7 @@ public class UIModTableBases<T1, T2> : UIModTable where T1 : ModDataBase<T2>, ne
             NativeMethodInfoPtr__UpdateUI_b__5_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass8_2>.NativeClassPtr, 100705126);
         }
 
-        public __c__DisplayClass8_2(IntPtr a) : base(a) {
+        public __c__DisplayClass8_2(IntPtr pointer) : base(pointer) {
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -463,7 +463,7 @@ public class UIModTableBases<T1, T2> : UIModTable where T1 : ModDataBase<T2>, ne
             NativeMethodInfoPtr__UpdateUI_b__8_1_Internal_String_ModDataBaseItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100705129);
         }
 
-        public __c(IntPtr a) : base(a) {
+        public __c(IntPtr pointer) : base(pointer) {
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -563,7 +563,7 @@ public class UIModTableBases<T1, T2> : UIModTable where T1 : ModDataBase<T2>, ne
             NativeMethodInfoPtr__UpdateItemInfoUI_b__1_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, 100705133);
         }
 
-        public __c__DisplayClass12_0(IntPtr a) : base(a) {
+        public __c__DisplayClass12_0(IntPtr pointer) : base(pointer) {
         }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -756,7 +756,7 @@ public class UIModTableBases<T1, T2> : UIModTable where T1 : ModDataBase<T2>, ne
     /// Wraps an existing native instance. No native constructor runs, and the fields keep whatever
     /// values they hold in native memory.
     /// </summary>
-    public UIModTableBases(IntPtr a) : base(a) {
+    public UIModTableBases(IntPtr pointer) : base(pointer) {
     }
 
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

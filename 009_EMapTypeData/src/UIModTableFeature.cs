@@ -28,7 +28,7 @@ public class UIModTableFeature : UIModTableBases<ModDataFeature, ModDataFeatureI
 	/// Wraps an existing native object without running the native constructor; used when a pointer
 	/// comes back from native code.
 	/// </summary>
-	public UIModTableFeature(IntPtr a) : base(a)
+	public UIModTableFeature(IntPtr pointer) : base(pointer)
 	{
 
 	}
@@ -110,7 +110,7 @@ public class UIModTableFeature : UIModTableBases<ModDataFeature, ModDataFeatureI
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		public __c__DisplayClass0_0(IntPtr a) : base(a)
+		public __c__DisplayClass0_0(IntPtr pointer) : base(pointer)
 		{
 
 		}
@@ -209,7 +209,7 @@ public class UIModTableFeature : UIModTableBases<ModDataFeature, ModDataFeatureI
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UIModTableFeature.__c.NativeMethodInfoPtr__UpdateItemInfoUI_b__0_0_Internal_Void_UIModTableRoleEffect_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
-		public __c(IntPtr a) : base(a)
+		public __c(IntPtr pointer) : base(pointer)
 		{
 
 		}

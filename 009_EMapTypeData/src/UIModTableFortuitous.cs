@@ -22,7 +22,7 @@ public class UIModTableFortuitous : UIModTableBases<ModDataFortuitous, ModDataFo
 	/// <summary>
 	/// Wraps a native pointer as is; the native constructor is not run.
 	/// </summary>
-	public UIModTableFortuitous(IntPtr a) : base(a)
+	public UIModTableFortuitous(IntPtr pointer) : base(pointer)
 	{
 
 	}

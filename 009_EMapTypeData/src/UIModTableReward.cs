@@ -151,7 +151,7 @@ public class UIModTableReward : UIModTableBases<ModDataReward, ModDataRewardItem
     /// Wraps an existing native object without running any native constructor. The property getters
     /// in this file use it to hand back objects read from fields.
     /// </summary>
-    public UIModTableReward(IntPtr a) : base(a)
+    public UIModTableReward(IntPtr pointer) : base(pointer)
     {
     }
 
@@ -208,7 +208,7 @@ public class UIModTableReward : UIModTableBases<ModDataReward, ModDataRewardItem
             UIModTableReward.__c__DisplayClass1_0.NativeMethodInfoPtr__UpdateItemInfoUI_b__0_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTableReward.__c__DisplayClass1_0>.NativeClassPtr, 100694764);
         }
 
-        public __c__DisplayClass1_0(IntPtr a) : base(a)
+        public __c__DisplayClass1_0(IntPtr pointer) : base(pointer)
         {
         }
         
@@ -351,7 +351,7 @@ public class UIModTableReward : UIModTableBases<ModDataReward, ModDataRewardItem
             UIModTableReward.__c__DisplayClass2_0.NativeMethodInfoPtr__UpdateTypeSkill_b__2_Internal_Boolean_ModConfBattleSkillAttackItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTableReward.__c__DisplayClass2_0>.NativeClassPtr, 100694768);
         }
 
-        public __c__DisplayClass2_0(IntPtr a) : base(a)
+        public __c__DisplayClass2_0(IntPtr pointer) : base(pointer)
         {
         }
         
@@ -635,7 +635,7 @@ public class UIModTableReward : UIModTableBases<ModDataReward, ModDataRewardItem
             UIModTableReward.__c.NativeMethodInfoPtr__UpdateType6_b__5_6_Internal_Void_GameObject_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTableReward.__c>.NativeClassPtr, 100694781);
         }
 
-        public __c(IntPtr a) : base(a)
+        public __c(IntPtr pointer) : base(pointer)
         {
         }
         
@@ -1040,7 +1040,7 @@ public class UIModTableReward : UIModTableBases<ModDataReward, ModDataRewardItem
             UIModTableReward.__c__DisplayClass3_0.NativeMethodInfoPtr__UpdateType4_b__1_Internal_Void_List_1_ModConfBattleStepBaseItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTableReward.__c__DisplayClass3_0>.NativeClassPtr, 100694784);
         }
 
-        public __c__DisplayClass3_0(IntPtr a) : base(a)
+        public __c__DisplayClass3_0(IntPtr pointer) : base(pointer)
         {
         }
         
@@ -1147,7 +1147,7 @@ public class UIModTableReward : UIModTableBases<ModDataReward, ModDataRewardItem
             UIModTableReward.__c__DisplayClass3_1.NativeMethodInfoPtr__UpdateType4_b__4_Internal_Boolean_ConfBattleStepBaseItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTableReward.__c__DisplayClass3_1>.NativeClassPtr, 100694786);
         }
 
-        public __c__DisplayClass3_1(IntPtr a) : base(a)
+        public __c__DisplayClass3_1(IntPtr pointer) : base(pointer)
         {
         }
         
@@ -1279,7 +1279,7 @@ public class UIModTableReward : UIModTableBases<ModDataReward, ModDataRewardItem
             UIModTableReward.__c__DisplayClass4_0.NativeMethodInfoPtr__UpdateType5_b__1_Internal_Void_List_1_ModConfBattleAbilityBaseItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTableReward.__c__DisplayClass4_0>.NativeClassPtr, 100694789);
         }
 
-        public __c__DisplayClass4_0(IntPtr a) : base(a)
+        public __c__DisplayClass4_0(IntPtr pointer) : base(pointer)
         {
         }
         
@@ -1396,7 +1396,7 @@ public class UIModTableReward : UIModTableBases<ModDataReward, ModDataRewardItem
             UIModTableReward.__c__DisplayClass5_0.NativeMethodInfoPtr__UpdateType6_b__4_Internal_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTableReward.__c__DisplayClass5_0>.NativeClassPtr, 100694792);
         }
 
-        public __c__DisplayClass5_0(IntPtr a) : base(a)
+        public __c__DisplayClass5_0(IntPtr pointer) : base(pointer)
         {
         }
         

@@ -263,8 +263,8 @@ public class UIModTexture : UIModTextureBase
 	/// Wraps an existing native object pointer without creating or initialising anything; the
 	/// pointer must refer to a UIModTexture or subclass.
 	/// </summary>
-	public UIModTexture(IntPtr a)
-		: base(a)
+	public UIModTexture(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 
@@ -673,8 +673,8 @@ public class UIModTexture : UIModTextureBase
 			UIModTexture.__c__DisplayClass22_0.NativeMethodInfoPtr__UpdateUI_b__6_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTexture.__c__DisplayClass22_0>.NativeClassPtr, 100696688);
 		}
 
-		public __c__DisplayClass22_0(IntPtr a)
-			: base(a)
+		public __c__DisplayClass22_0(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 
@@ -819,8 +819,8 @@ public class UIModTexture : UIModTextureBase
 			UIModTexture.__c__DisplayClass22_1.NativeMethodInfoPtr__UpdateUI_b__5_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTexture.__c__DisplayClass22_1>.NativeClassPtr, 100696690);
 		}
 
-		public __c__DisplayClass22_1(IntPtr a)
-			: base(a)
+		public __c__DisplayClass22_1(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 
@@ -943,8 +943,8 @@ public class UIModTexture : UIModTextureBase
 			UIModTexture.__c__DisplayClass24_0.NativeMethodInfoPtr__SetBtnDel_b__1_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTexture.__c__DisplayClass24_0>.NativeClassPtr, 100696693);
 		}
 
-		public __c__DisplayClass24_0(IntPtr a)
-			: base(a)
+		public __c__DisplayClass24_0(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 
@@ -1053,8 +1053,8 @@ public class UIModTexture : UIModTextureBase
 			UIModTexture.__c__DisplayClass27_0.NativeMethodInfoPtr__SetData_b__0_Internal_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UIModTexture.__c__DisplayClass27_0>.NativeClassPtr, 100696695);
 		}
 
-		public __c__DisplayClass27_0(IntPtr a)
-			: base(a)
+		public __c__DisplayClass27_0(IntPtr pointer)
+			: base(pointer)
 		{
 		}
 

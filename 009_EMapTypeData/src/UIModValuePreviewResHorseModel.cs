@@ -38,7 +38,7 @@ public class UIModValuePreviewResHorseModel : UIModValuePreview<ConfItemHorseIte
 	/// <summary>
 	/// Wraps an existing native object pointer without running any native constructor.
 	/// </summary>
-	public UIModValuePreviewResHorseModel(IntPtr value) : base( value)
+	public UIModValuePreviewResHorseModel(IntPtr pointer) : base( pointer)
 	{
 	}
 
@@ -96,7 +96,7 @@ public class UIModValuePreviewResHorseModel : UIModValuePreview<ConfItemHorseIte
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public __c(IntPtr value) : base(value)
+		public __c(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -248,7 +248,7 @@ public class UIModValuePreviewResHorseModel : UIModValuePreview<ConfItemHorseIte
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public __c__DisplayClass8_0(IntPtr value) : base(value)
+		public __c__DisplayClass8_0(IntPtr pointer) : base(pointer)
 		{
 		}
 

@@ -16,7 +16,7 @@ public class UIModValuePreviewResHorseMoveSounds : UIModValuePreview<ConfItemHor
     /// <summary>
     /// Wraps an existing native object by pointer without calling any native constructor.
     /// </summary>
-    public UIModValuePreviewResHorseMoveSounds(IntPtr ptr) : base(ptr)
+    public UIModValuePreviewResHorseMoveSounds(IntPtr pointer) : base(pointer)
     {
     }
 
@@ -343,7 +343,7 @@ public class UIModValuePreviewResHorseMoveSounds : UIModValuePreview<ConfItemHor
         /// <summary>
         /// Wraps an existing native object by pointer, and no native constructor runs.
         /// </summary>
-        public __c(IntPtr ptr) : base(ptr)
+        public __c(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -542,7 +542,7 @@ public class UIModValuePreviewResHorseMoveSounds : UIModValuePreview<ConfItemHor
         /// <summary>
         /// Wraps an existing native object by pointer, and no native constructor runs.
         /// </summary>
-        public __c__DisplayClass8_0(IntPtr ptr) : base(ptr)
+        public __c__DisplayClass8_0(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -674,7 +674,7 @@ public class UIModValuePreviewResHorseMoveSounds : UIModValuePreview<ConfItemHor
         /// <summary>
         /// Wraps an existing native object by pointer, and no native constructor runs.
         /// </summary>
-        public __c__DisplayClass8_1(IntPtr ptr) : base(ptr)
+        public __c__DisplayClass8_1(IntPtr pointer) : base(pointer)
         {
         }
 

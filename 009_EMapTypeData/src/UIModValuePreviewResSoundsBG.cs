@@ -5,7 +5,7 @@ using UnityEngine;
 
 public class UIModValuePreviewResSoundsBG : UIModValuePreview<ConfAnimaWeaponItem, ModConfBaseItem>
 {
-	public UIModValuePreviewResSoundsBG(IntPtr handle) : base(handle)
+	public UIModValuePreviewResSoundsBG(IntPtr pointer) : base(pointer)
 	{
 	}
 
@@ -268,7 +268,7 @@ public class UIModValuePreviewResSoundsBG : UIModValuePreview<ConfAnimaWeaponIte
 	[ObfuscatedName("UIModValuePreviewResSoundsBG/<>c")]
 	public sealed class __c : Il2CppSystem.Object
 	{
-		public __c(IntPtr handle) : base(handle)
+		public __c(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -387,7 +387,7 @@ public class UIModValuePreviewResSoundsBG : UIModValuePreview<ConfAnimaWeaponIte
 	[ObfuscatedName("UIModValuePreviewResSoundsBG/<>c__DisplayClass9_0")]
 	public sealed class __c__DisplayClass9_0 : Il2CppSystem.Object
 	{
-		public __c__DisplayClass9_0(IntPtr handle) : base(handle)
+		public __c__DisplayClass9_0(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -514,7 +514,7 @@ public class UIModValuePreviewResSoundsBG : UIModValuePreview<ConfAnimaWeaponIte
 	[ObfuscatedName("UIModValuePreviewResSoundsBG/<>c__DisplayClass9_1")]
 	public sealed class __c__DisplayClass9_1 : Il2CppSystem.Object
 	{
-		public __c__DisplayClass9_1(IntPtr handle) : base(handle)
+		public __c__DisplayClass9_1(IntPtr pointer) : base(pointer)
 		{
 		}
 

@@ -359,7 +359,7 @@ public class UINormalTask : UISchoolTaskLobbyBase.NormalTask
     /// This wraps an existing native object pointer without running any constructor. The pointer is
     /// taken as given.
     /// </summary>
-    public UINormalTask(IntPtr a) : base(a) { }
+    public UINormalTask(IntPtr pointer) : base(pointer) { }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2543256, XrefRangeEnd = 2543259,
@@ -491,7 +491,7 @@ public class UINormalTask : UISchoolTaskLobbyBase.NormalTask
 
         private static readonly IntPtr NativeMethodInfoPtr__UpdateTaskListUI_b__0_Internal_Void_Boolean_0;
 
-        public __c__DisplayClass14_0(IntPtr a) : base(a) { }
+        public __c__DisplayClass14_0(IntPtr pointer) : base(pointer) { }
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr));

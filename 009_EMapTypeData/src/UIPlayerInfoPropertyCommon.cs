@@ -29,7 +29,7 @@ public class UIPlayerInfoPropertyCommon : UIPlayerInfoBase.PropertyCommon
     /// <summary>
     /// Wraps an existing native object without running any native constructor.
     /// </summary>
-    public UIPlayerInfoPropertyCommon(IntPtr a) : base(a)
+    public UIPlayerInfoPropertyCommon(IntPtr pointer) : base(pointer)
     {
     }
 

@@ -99,7 +99,7 @@ public class UITownFightBase : UIBase
 	/// Wraps an existing native object by pointer without running any native constructor; used when
 	/// the object already lives in the game.
 	/// </summary>
-	public UITownFightBase(IntPtr a) : base(a)
+	public UITownFightBase(IntPtr pointer) : base(pointer)
 	{
 	}
 

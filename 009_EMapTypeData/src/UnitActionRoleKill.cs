@@ -58,7 +58,7 @@ public class UnitActionRoleKill : UnitActionRoleToUnitBase
 	/// must refer to a UnitActionRoleKill or a subclass, or every field offset reads the wrong
 	/// memory.
 	/// </summary>
-	public UnitActionRoleKill(IntPtr aPtr) : base(aPtr)
+	public UnitActionRoleKill(IntPtr pointer) : base(pointer)
 	{
 	}
 
@@ -497,7 +497,7 @@ public class UnitActionRoleKill : UnitActionRoleToUnitBase
 		/// <summary>
 		/// Wraps an existing native instance. No native constructor runs.
 		/// </summary>
-		public __c__DisplayClass15_0(IntPtr aPtr) : base(aPtr)
+		public __c__DisplayClass15_0(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -692,7 +692,7 @@ public class UnitActionRoleKill : UnitActionRoleToUnitBase
 			UnitActionRoleKill.__c__DisplayClass15_1.NativeMethodInfoPtr__PlayerToNPCAction_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitActionRoleKill.__c__DisplayClass15_1>.NativeClassPtr, 100715153);
 		}
 
-		public __c__DisplayClass15_1(IntPtr aPtr) : base(aPtr)
+		public __c__DisplayClass15_1(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -813,7 +813,7 @@ public class UnitActionRoleKill : UnitActionRoleToUnitBase
 			UnitActionRoleKill.__c__DisplayClass15_2.NativeMethodInfoPtr__PlayerToNPCAction_b__7_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitActionRoleKill.__c__DisplayClass15_2>.NativeClassPtr, 100715155);
 		}
 
-		public __c__DisplayClass15_2(IntPtr aPtr) : base(aPtr)
+		public __c__DisplayClass15_2(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -928,7 +928,7 @@ public class UnitActionRoleKill : UnitActionRoleToUnitBase
 			UnitActionRoleKill.__c.NativeMethodInfoPtr__Kill_b__18_1_Internal_Single_PropsData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitActionRoleKill.__c>.NativeClassPtr, 100715161);
 		}
 
-		public __c(IntPtr aPtr) : base(aPtr)
+		public __c(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -1071,7 +1071,7 @@ public class UnitActionRoleKill : UnitActionRoleToUnitBase
 			UnitActionRoleKill.__c__DisplayClass18_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitActionRoleKill.__c__DisplayClass18_0>.NativeClassPtr, 100715162);
 		}
 
-		public __c__DisplayClass18_0(IntPtr aPtr) : base(aPtr)
+		public __c__DisplayClass18_0(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -1157,7 +1157,7 @@ public class UnitActionRoleKill : UnitActionRoleToUnitBase
 			UnitActionRoleKill.__c__DisplayClass18_1.NativeMethodInfoPtr__Kill_b__2_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitActionRoleKill.__c__DisplayClass18_1>.NativeClassPtr, 100715164);
 		}
 
-		public __c__DisplayClass18_1(IntPtr aPtr) : base(aPtr)
+		public __c__DisplayClass18_1(IntPtr pointer) : base(pointer)
 		{
 		}
 
@@ -1244,7 +1244,7 @@ public class UnitActionRoleKill : UnitActionRoleToUnitBase
 			UnitActionRoleKill.__c__DisplayClass18_2.NativeMethodInfoPtr__Kill_b__3_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnitActionRoleKill.__c__DisplayClass18_2>.NativeClassPtr, 100715166);
 		}
 
-		public __c__DisplayClass18_2(IntPtr aPtr) : base(aPtr)
+		public __c__DisplayClass18_2(IntPtr pointer) : base(pointer)
 		{
 		}
 

@@ -479,7 +479,7 @@ namespace Conf
         /// Wraps a native object that already exists. Nothing is allocated and no native
         /// constructor runs, so the fields keep whatever values the native object already holds.
         /// </summary>
-        public ConfSchoolInitScaleItem(IntPtr a) : base(a)
+        public ConfSchoolInitScaleItem(IntPtr pointer) : base(pointer)
         {
         }
 

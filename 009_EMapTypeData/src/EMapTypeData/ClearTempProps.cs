@@ -15,8 +15,8 @@ public class ClearTempProps : ETypeData
 
 	private static readonly IntPtr NativeMethodInfoPtr_ObjToData_Protected_Virtual_Void_ArrayOf_Object_0;
 
-	public ClearTempProps(IntPtr a)
-		: base(a)
+	public ClearTempProps(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 

@@ -21,8 +21,8 @@ public class ClickEmptyGrid : ETypeData
 
 	private static readonly IntPtr NativeMethodInfoPtr_ObjToData_Protected_Virtual_Void_ArrayOf_Object_0;
 
-	public ClickEmptyGrid(IntPtr a)
-		: base(a)
+	public ClickEmptyGrid(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 

@@ -15,8 +15,8 @@ public class ClickSkipMonth : ETypeData
 
 	private static readonly IntPtr NativeMethodInfoPtr_ObjToData_Protected_Virtual_Void_ArrayOf_Object_0;
 
-	public ClickSkipMonth(IntPtr a)
-		: base(a)
+	public ClickSkipMonth(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 

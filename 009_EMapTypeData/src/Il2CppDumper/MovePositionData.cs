@@ -59,8 +59,8 @@ public class MovePositionData : Il2CppSystem.Object
 	/// <summary>
 	/// Wraps an existing native object without running its constructor.
 	/// </summary>
-	public MovePositionData(IntPtr a)
-		: base(a)
+	public MovePositionData(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

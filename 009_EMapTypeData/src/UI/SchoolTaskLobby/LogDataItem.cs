@@ -38,8 +38,8 @@ public class LogDataItem : Il2CppSystem.Object
 	/// Wraps an existing native pointer without running the native constructor; the pointer must
 	/// reference a LogDataItem.
 	/// </summary>
-	public LogDataItem(IntPtr a)
-		: base(a)
+	public LogDataItem(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 

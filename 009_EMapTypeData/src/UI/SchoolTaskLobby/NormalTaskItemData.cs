@@ -123,8 +123,8 @@ public class NormalTaskItemData : TaskItemBase
 	/// <summary>
 	/// Wraps an existing native object without running its constructor.
 	/// </summary>
-	public NormalTaskItemData(IntPtr ptr)
-		: base(ptr)
+	public NormalTaskItemData(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 
