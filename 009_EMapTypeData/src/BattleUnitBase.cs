@@ -21,8 +21,8 @@ public class BattleUnitBase : Il2CppSystem.Object
 
 	public unsafe BattleUnitBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BattleUnitBase>.NativeClassPtr))
 	{
-		IntPtr value = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -24,8 +24,8 @@ public class DataBase<T> : Il2CppSystem.Object
 
 	public unsafe DataBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DataBase<T>>.NativeClassPtr))
 	{
-		IntPtr value = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

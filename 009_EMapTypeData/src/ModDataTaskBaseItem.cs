@@ -11,9 +11,9 @@ public class ModDataTaskBaseItem : ModDataBaseItem
 	public unsafe ModDataTaskBaseItem()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModDataTaskBaseItem>.NativeClassPtr))
 	{
-		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(ModDataTaskBaseItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
-		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(ModDataTaskBaseItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ModDataTaskBaseItem()

@@ -21,8 +21,8 @@ public class SpecialBattleBase : Il2CppSystem.Object
 
 	public unsafe SpecialBattleBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpecialBattleBase>.NativeClassPtr))
 	{
-		IntPtr value = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

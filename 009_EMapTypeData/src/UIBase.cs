@@ -23,8 +23,8 @@ public class UIBase : MonoBehaviour
 
 	public unsafe UIBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIBase>.NativeClassPtr))
 	{
-		IntPtr value = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(UIBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(UIBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

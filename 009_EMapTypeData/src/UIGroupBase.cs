@@ -22,8 +22,8 @@ public class UIGroupBase : Il2CppSystem.Object
 
 	public unsafe UIGroupBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIGroupBase>.NativeClassPtr))
 	{
-		IntPtr value = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(UIGroupBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(UIGroupBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
