@@ -123,7 +123,7 @@ public class ConfSchoolWarBossBattleInfoBase : ConfBase
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoBase.NativeFieldInfoPtr__allConfList);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoBase.NativeFieldInfoPtr__allConfList);
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 			List<ConfSchoolWarBossBattleInfoItem> result;
 			if (intPtr2 == IntPtr.Zero)

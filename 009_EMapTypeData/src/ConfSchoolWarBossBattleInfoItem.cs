@@ -15,7 +15,7 @@ public class ConfSchoolWarBossBattleInfoItem : ConfBaseItem
 			// Field offsets come from the native class metadata and are looked up on every access.
 			// The field pointers must be resolved by the static constructor before any property is
 			// touched.
-			IntPtr intPtr = (IntPtr)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_point);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_point);
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 			Il2CppStructArray<int> result;
 			// A null native array pointer maps to a null managed wrapper, so callers must check
@@ -47,14 +47,14 @@ public class ConfSchoolWarBossBattleInfoItem : ConfBaseItem
 		{
 			// monsterID is a plain int stored inline in the object, so it is read without a null
 			// check or a wrapper allocation.
-			IntPtr intPtr = (IntPtr)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_monsterID);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_monsterID);
 			return *(int*)((void*)intPtr);
 		}
 		set
 		{
 			// Value-type field written with a raw store; no write barrier is needed because it
 			// holds no reference.
-			IntPtr intPtr = (IntPtr)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_monsterID);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_monsterID);
 			*(int*)((void*)intPtr) = value;
 		}
 	}
@@ -63,7 +63,7 @@ public class ConfSchoolWarBossBattleInfoItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_position);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_position);
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 			Il2CppStructArray<int> result;
 			if (intPtr2 == IntPtr.Zero)
@@ -87,7 +87,7 @@ public class ConfSchoolWarBossBattleInfoItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_offset);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_offset);
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 			Il2CppStructArray<float> result;
 			if (intPtr2 == IntPtr.Zero)
@@ -111,7 +111,7 @@ public class ConfSchoolWarBossBattleInfoItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_toward);
+			IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(ConfSchoolWarBossBattleInfoItem.NativeFieldInfoPtr_toward);
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 			Il2CppStructArray<float> result;
 			if (intPtr2 == IntPtr.Zero)

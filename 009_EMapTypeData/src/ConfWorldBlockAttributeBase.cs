@@ -47,7 +47,7 @@ public class ConfWorldBlockAttributeBase : ConfBase
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__allConfList));
 			// The field holds an object reference, so the stored pointer is read and wrapped, and
 			// a null reference yields null.
@@ -56,7 +56,7 @@ public class ConfWorldBlockAttributeBase : ConfBase
 		}
 		set
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A reference field is written through the GC write barrier so the collector sees the
 			// new reference; a plain pointer store could let the list be collected or missed.
 			// Assigning null stores a null reference.

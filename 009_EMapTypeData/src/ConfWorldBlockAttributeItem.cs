@@ -44,7 +44,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 		get
 		{
 			// Throws instead of dereferencing when this proxy has no native object behind it.
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The offset comes from the runtime field info resolved in the static constructor; a
 			// hard-coded offset would break whenever the native layout changes.
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basGas));
@@ -62,7 +62,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basGeo));
 			return *(int*)fieldPtr;
 		}
@@ -76,7 +76,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basHerb));
 			return *(int*)fieldPtr;
 		}
@@ -90,7 +90,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_basMine));
 			return *(int*)fieldPtr;
 		}
@@ -104,7 +104,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aroundGas));
 			return *(int*)fieldPtr;
 		}
@@ -118,7 +118,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aroundGeo));
 			return *(int*)fieldPtr;
 		}
@@ -132,7 +132,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aroundHerb));
 			return *(int*)fieldPtr;
 		}
@@ -146,7 +146,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aroundMine));
 			return *(int*)fieldPtr;
 		}
@@ -160,7 +160,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_restoreMin));
 			return *(int*)fieldPtr;
 		}
@@ -174,7 +174,7 @@ public class ConfWorldBlockAttributeItem : ConfBaseItem
 	{
 		get
 		{
-			IntPtr objectPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldPtr = (IntPtr)((byte*)(void*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_restoreMax));
 			return *(int*)fieldPtr;
 		}

@@ -46,13 +46,13 @@ public class UnitActionSchoolFightJoin : UnitActionBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Value-type field, so the struct is read straight from the instance address plus the
             // field offset. The offset is looked up on every access.
-            return *(SchoolPostType*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_postType));
+            return *(SchoolPostType*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_postType));
         }
         set
         {
             // A value-type store needs no write barrier because it holds no object reference.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(SchoolPostType*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_postType)) = value;
+            *(SchoolPostType*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_postType)) = value;
         }
     }
 
@@ -62,7 +62,7 @@ public class UnitActionSchoolFightJoin : UnitActionBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the raw reference stored in the field.
-            IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_school)));
+            IntPtr intPtr = *(IntPtr*)((void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_school)));
             MapBuildSchool result;
             // A zero pointer maps to null. Otherwise each call builds a new wrapper, so compare
             // the Pointer values rather than the wrapper references.
@@ -92,7 +92,7 @@ public class UnitActionSchoolFightJoin : UnitActionBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same pattern as school: null on a zero pointer, otherwise a fresh wrapper each time.
-            IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_fightItemData)));
+            IntPtr intPtr = *(IntPtr*)((void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_fightItemData)));
             DataBuildSchool.SchoolFightData.FightItemData result;
             if (intPtr == IntPtr.Zero)
             {
@@ -117,7 +117,7 @@ public class UnitActionSchoolFightJoin : UnitActionBase
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_schoolJoin)));
+            IntPtr intPtr = *(IntPtr*)((void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_schoolJoin)));
             UnitActionSchoolJoin result;
             if (intPtr == IntPtr.Zero)
             {
@@ -142,7 +142,7 @@ public class UnitActionSchoolFightJoin : UnitActionBase
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_setPostType)));
+            IntPtr intPtr = *(IntPtr*)((void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionSchoolFightJoin.NativeFieldInfoPtr_setPostType)));
             UnitActionSchoolSetPostType result;
             if (intPtr == IntPtr.Zero)
             {

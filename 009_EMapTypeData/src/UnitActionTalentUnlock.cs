@@ -40,7 +40,7 @@ public class UnitActionTalentUnlock : UnitActionBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Returns a new list wrapper over the native list. Changes made through it alter the
             // game's list directly.
-            IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_matList)));
+            IntPtr intPtr = *(IntPtr*)((void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_matList)));
             Il2CppSystem.Collections.Generic.List<DataProps.PropsData> result;
             if (intPtr == IntPtr.Zero)
             {
@@ -67,12 +67,12 @@ public class UnitActionTalentUnlock : UnitActionBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A plain 32-bit integer field, read in place.
-            return *(int*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_spriteSoleId));
+            return *(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_spriteSoleId));
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(int*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_spriteSoleId)) = value;
+            *(int*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_spriteSoleId)) = value;
         }
     }
 
@@ -81,7 +81,7 @@ public class UnitActionTalentUnlock : UnitActionBase
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_talentItem)));
+            IntPtr intPtr = *(IntPtr*)((void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_talentItem)));
             ConfArtifactSpriteTalentItem result;
             if (intPtr == IntPtr.Zero)
             {
@@ -106,12 +106,12 @@ public class UnitActionTalentUnlock : UnitActionBase
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Native bool, read as one byte at the field offset.
-            return *(bool*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_useMaterial));
+            return *(bool*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_useMaterial));
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            *(bool*)(void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_useMaterial)) = value;
+            *(bool*)(void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_useMaterial)) = value;
         }
     }
 
@@ -122,7 +122,7 @@ public class UnitActionTalentUnlock : UnitActionBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The getter returns a managed copy of the native string, so editing the result does
             // not change the field. A zero pointer gives null.
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)((IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_useMaterialParam))));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(UnitActionTalentUnlock.NativeFieldInfoPtr_useMaterialParam))));
         }
         set
         {
