@@ -9,22 +9,22 @@ public class ConfArtifactShapeUpgrade : ConfArtifactShapeUpgradeBase
 
 [CallerCount(20447)]
 public unsafe void OnInit() {
-            IntPtr val1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr val2 = default(IntPtr);
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception = default(IntPtr);
             // Looks up OnInit on the object's own native class each call, so a subclass override
             // runs rather than this class's version.
-            IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), val1, (void**)null, ref val2);
-            // A native exception lands in val2 instead of unwinding, so it is rethrown here as a
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), self, (void**)null, ref exception);
+            // A native exception lands in exception instead of unwinding, so it is rethrown here as a
             // managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(val2);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
 [CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 215622, RefRangeEnd = 215623, XrefRangeStart = 215614, XrefRangeEnd = 215622, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]	public unsafe ConfArtifactShapeUpgrade() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfArtifactShapeUpgrade>.NativeClassPtr))
 	{
-				IntPtr val1 = default(IntPtr);
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val1);
-		Il2CppException.RaiseExceptionIfNecessary(val1);
+				IntPtr exception = default(IntPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 		/// <summary>
 		/// Resolves the native class and the method handles for its two token numbers once per

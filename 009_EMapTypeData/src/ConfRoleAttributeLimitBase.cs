@@ -77,7 +77,7 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The runtime writes a pointer to any thrown native exception into this slot. It
 			// starts at zero so that a zero after the call means nothing was thrown.
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The native getter takes no parameters, so a null argument array is passed rather
 			// than an empty one.
 			void** intPtrPtrArgs = null;
@@ -85,11 +85,11 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 			// property's pointer would silently return that property's value, because every getter
 			// here has the same Int32 signature. The instance pointer is fetched again here
 			// because the earlier check's result was not kept.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_critMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_critMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
 			// This must stay between the invoke and the unbox. When the native getter throws, val
 			// does not hold a boxed Int32, and unboxing it would read from an invalid address
 			// instead of raising the managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// il2cpp_runtime_invoke returns value-type results boxed. il2cpp_object_unbox gives a
 			// pointer to the payload, and exactly four bytes are read from it as an Int32. If the
 			// native property type ever stopped being Int32, this cast would misread memory
@@ -109,12 +109,12 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
 			// Uses the get_critValueMin method pointer, which is separate from get_critMin, so the
 			// two limits are read from distinct native properties.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_critValueMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_critValueMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -129,10 +129,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_guardMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_guardMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -148,10 +148,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_guardValueMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_guardValueMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -167,10 +167,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_moveSpeedMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_moveSpeedMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -186,10 +186,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisFireMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisFireMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -201,10 +201,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisFrozeMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisFrozeMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -216,10 +216,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisThunderMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisThunderMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -231,10 +231,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisWindMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisWindMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -246,10 +246,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisEarthMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisEarthMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -261,10 +261,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisWoodMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisWoodMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -276,10 +276,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisSwordMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisSwordMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -291,10 +291,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisSpearMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisSpearMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -306,10 +306,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisBladeMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisBladeMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -321,10 +321,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisFistMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisFistMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -336,10 +336,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisPalmMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisPalmMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -351,10 +351,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisFingerMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_basisFingerMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -369,10 +369,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_refineElixirMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_refineElixirMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -384,10 +384,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_refineWeaponMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_refineWeaponMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -404,10 +404,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_geomancyMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_geomancyMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -422,10 +422,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_herbalMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_herbalMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -437,10 +437,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mineMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mineMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -456,10 +456,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_moodMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_moodMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -471,10 +471,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_moodUpRateMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_moodUpRateMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -486,10 +486,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_moodDownRateMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_moodDownRateMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}
@@ -505,10 +505,10 @@ public partial class ConfRoleAttributeLimitBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** intPtrPtrArgs = null;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_intimacyRateMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_intimacyRateMin_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrPtrArgs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
 	}

@@ -41,7 +41,7 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The runtime writes a native exception pointer into this slot. It must start at zero
             // so that a zero after the call means the invoked method finished without throwing.
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The argument array has one slot per parameter of the native method, and the runtime
             // reads it by position, so the unit pointer must sit at index zero. Stack memory is
             // enough because the array is only read during the invoke call.
@@ -49,11 +49,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
             // Arguments travel as a void** array. A null u is passed as a zero pointer rather than
             // rejected, so how a missing unit is handled is left to the native method.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_7_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_7_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // This must run before the return pointer is used. If the native method threw, the
             // returned pointer does not hold a list, and this call turns the pending native
             // exception into a managed throw.
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             // A zero pointer means the native method returned null. Wrapping it would give a
@@ -80,15 +80,15 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_8(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
             // The native method behind this pointer must take exactly one argument. A target
             // expecting more parameters would read past the one-slot array.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_8_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_8_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Rethrows before the result is examined, so a caller never receives a list from a
             // call that failed.
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             // The null case is passed through unchanged rather than replaced with an empty list,
@@ -113,13 +113,13 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_9(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
             // The instance pointer is taken again here rather than reused from the check above.
             // Both calls must succeed, and the first one only exists to fail early.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_9_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_9_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -141,13 +141,13 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_10(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_10_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_10_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Any exception pointer left set by the runtime becomes a managed exception here, and
             // the method then ends without building a result.
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -169,13 +169,13 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_11(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The array lives on the stack, so it is released when this method returns. The
             // runtime does not hold on to it past the invoke call.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_11_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_11_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -197,11 +197,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_12(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_12_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_12_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             // Zero is the only value treated as "no result". Any other pointer is assumed to point
@@ -225,11 +225,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_13(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_13_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_13_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -253,11 +253,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The exception slot is reset for every call because it is a local. A value left over
             // from an earlier call can never be mistaken for a new failure.
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_14_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_14_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -279,11 +279,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_15(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_15_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_15_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -305,11 +305,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_16(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_16_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_16_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -331,11 +331,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_17(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_17_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_17_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -357,11 +357,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_18(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_18_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_18_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -383,11 +383,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_19(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_19_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_19_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -409,11 +409,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_20(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_20_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_20_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -435,11 +435,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_21(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_21_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_21_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -461,11 +461,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_22(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_22_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_22_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -487,11 +487,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_23(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_23_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_23_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -513,11 +513,11 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_24(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_24_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_24_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)
@@ -541,13 +541,13 @@ public partial class ConfRoleEffect : ConfRoleEffectBase
         public unsafe List<DynInt> _OnInit_b__2_25(WorldUnitDynData u)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(u);
             // The returned pointer is read only after the exception check below, so a failed call
             // never reaches the list constructor.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_25_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInit_b__2_25_Internal_List_1_DynInt_WorldUnitDynData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             List<DynInt> result;
             if (intPtr != IntPtr.Zero)

@@ -51,11 +51,11 @@ public class ConfSchoolWarBossBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The instance pointer is checked for null before the call, and any native exception
-			// written into val is rethrown as a managed exception on the next line.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfSchoolWarBossItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			// written into exception is rethrown as a managed exception on the next line.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfSchoolWarBossItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			IReadOnlyList<ConfSchoolWarBossItem> result;
 			// A zero pointer means the native getter returned null, so no wrapper is built around
@@ -79,9 +79,9 @@ public class ConfSchoolWarBossBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_brokeRequire_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_brokeRequire_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Each string getter below follows the same pattern. A zero native string converts to
 			// null rather than to an empty string.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -95,9 +95,9 @@ public class ConfSchoolWarBossBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_brokeDmg_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_brokeDmg_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
@@ -109,9 +109,9 @@ public class ConfSchoolWarBossBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_brokeBuffID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_brokeBuffID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
@@ -123,9 +123,9 @@ public class ConfSchoolWarBossBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enemyCD_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enemyCD_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
@@ -137,9 +137,9 @@ public class ConfSchoolWarBossBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dizzinessCD_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_dizzinessCD_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
@@ -151,9 +151,9 @@ public class ConfSchoolWarBossBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_actorDamage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_actorDamage_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
@@ -165,9 +165,9 @@ public class ConfSchoolWarBossBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_actorToBoss_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_actorToBoss_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
@@ -179,9 +179,9 @@ public class ConfSchoolWarBossBase : ConfBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bossIDList_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-			Il2CppException.RaiseExceptionIfNecessary(val);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bossIDList_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
 	}
@@ -191,12 +191,12 @@ public class ConfSchoolWarBossBase : ConfBase
 	public unsafe void Init()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Init is virtual on the native side, so the concrete override is looked up on the
 		// object's own class before invoking. Calling the method handle directly would bypass
 		// overrides in subclasses.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(1)]
@@ -204,11 +204,11 @@ public class ConfSchoolWarBossBase : ConfBase
 	public unsafe void Init1()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Init1 is invoked by its handle without a virtual lookup, because the native method is
 		// private and cannot be overridden.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -216,14 +216,14 @@ public class ConfSchoolWarBossBase : ConfBase
 	public unsafe void AddItem(ConfBaseItem item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
 		// Dispatched virtually like Init, so a subclass override of AddItem is the one that runs.
 		// A null item is passed as a zero pointer; how the native method treats it is decided
 		// there.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -231,14 +231,14 @@ public class ConfSchoolWarBossBase : ConfBase
 	public unsafe string GetItemValue(string key)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
 		// GetItemValue and ContainsItemKey are invoked by their handles directly, since they are
 		// final on the native side. The key is converted to a native string first; a null key
 		// becomes a zero pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemValue_Public_Virtual_Final_New_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero result pointer converts to a null managed string, so callers should expect null
 		// for a missing value.
 		return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -249,11 +249,11 @@ public class ConfSchoolWarBossBase : ConfBase
 	public unsafe bool ContainsItemKey(string key)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr val = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsItemKey_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed boolean, so the result is unboxed and read as a bool.
 		// This assumes the returned pointer is never zero when no exception was raised.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -266,9 +266,9 @@ public class ConfSchoolWarBossBase : ConfBase
 	{
 		// The native object is allocated by the chained constructor; this call then runs the
 		// native constructor on it, so fields hold their native defaults only after it returns.
-		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
-		Il2CppException.RaiseExceptionIfNecessary(val);
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ConfSchoolWarBossBase()

@@ -330,7 +330,7 @@ public class ModData : Il2CppSystem.Object
         // Called only for its throw: it fails fast on a wrapper with no native object before the
         // argument array is built.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exception = IntPtr.Zero;
         // Native invoke takes the arguments as an array of object pointers, in the order of the
         // native signature: project first, then export data. A null argument is passed as a zero
         // pointer.
@@ -339,19 +339,19 @@ public class ModData : Il2CppSystem.Object
         array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exportData);
         // Any managed exception thrown inside the native routine is not raised here; it is
         // returned through the out pointer and rethrown on the next line.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Export_Public_Void_ModProject_ModExportData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Export_Public_Void_ModProject_ModExportData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 2206118, RefRangeEnd = 2206119, XrefRangeStart = 2206044, XrefRangeEnd = 2206118, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe ModData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModData>.NativeClassPtr))
     {
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exception = IntPtr.Zero;
         // Without this call the native object would exist with all section fields still zero, and
         // every section getter would return null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static ModData()

@@ -11,13 +11,13 @@ public class ModDataTaskBase : ModDataBase<ModDataTaskBaseItem>
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr native = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The getter is looked up through the object's virtual method table, so a native
 			// subclass's override of tableName runs instead of this class's own.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_tableName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref native);
-			// Any exception thrown natively comes back through native and is rethrown here before
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_tableName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			// Any exception thrown natively comes back through exception and is rethrown here before
 			// the returned pointer is used.
-			Il2CppException.RaiseExceptionIfNecessary(native);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
@@ -27,11 +27,11 @@ public class ModDataTaskBase : ModDataBase<ModDataTaskBaseItem>
 	public unsafe ModDataTaskBase()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModDataTaskBase>.NativeClassPtr))
 	{
-		IntPtr native = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// The native object is allocated by the chained constructor, and the native parameterless
 		// constructor then runs on it, so both steps happen for every managed construction.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref native);
-		Il2CppException.RaiseExceptionIfNecessary(native);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static ModDataTaskBase()

@@ -137,13 +137,13 @@ public class UIModTableCondition : UIModTableBases<ModDataCondition, ModDataCond
 		public unsafe string _UpdateItemInfoUI_b__2_1(string v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateItemInfoUI_b__2_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateItemInfoUI_b__2_1_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			// Any native exception is rethrown here before the result string is converted, so
 			// callers never see a value from a failed call.
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 
@@ -152,11 +152,11 @@ public class UIModTableCondition : UIModTableBases<ModDataCondition, ModDataCond
 		public unsafe string _UpdateItemInfoUI_b__2_2(string v)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr result = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(v);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateItemInfoUI_b__2_2_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-			Il2CppException.RaiseExceptionIfNecessary(result);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateItemInfoUI_b__2_2_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
 	}
@@ -242,7 +242,7 @@ public class UIModTableCondition : UIModTableBases<ModDataCondition, ModDataCond
 	public unsafe void UpdateItemInfoUI(ModDataConditionItem item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		// A null item is passed to the native side as a zero pointer rather than rejected here,
 		// unlike this, which must be non-null.
@@ -250,8 +250,8 @@ public class UIModTableCondition : UIModTableBases<ModDataCondition, ModDataCond
 		// The method is resolved against the object's native class before the call, so an override
 		// in a native subclass runs instead of this class's own body.
 		IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateItemInfoUI_Protected_Virtual_Void_ModDataConditionItem_0);
-		IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -259,11 +259,11 @@ public class UIModTableCondition : UIModTableBases<ModDataCondition, ModDataCond
 	public unsafe UIModTableCondition()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIModTableCondition>.NativeClassPtr))
 	{
-		IntPtr result = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* intPtr = null;
 		// The constructor takes no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -271,11 +271,11 @@ public class UIModTableCondition : UIModTableBases<ModDataCondition, ModDataCond
 	public unsafe bool _UpdateItemInfoUI_b__2_0(ConfModConditionItem v)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateItemInfoUI_b__2_0_Private_Boolean_ConfModConditionItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateItemInfoUI_b__2_0_Private_Boolean_ConfModConditionItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed bool; unboxing reads its payload, so a failed call must
 		// be raised first, before the result is touched.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -286,10 +286,10 @@ public class UIModTableCondition : UIModTableBases<ModDataCondition, ModDataCond
 	public unsafe void _UpdateItemInfoUI_b__2_3(string v)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr result = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(v);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateItemInfoUI_b__2_3_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__UpdateItemInfoUI_b__2_3_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -92,10 +92,10 @@ public class UIPlayerInfoPropertyCommon : UIPlayerInfoBase.PropertyCommon
     public unsafe void DestroyUI()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value = default(IntPtr);
+        IntPtr exception = default(IntPtr);
         // A parameterless method gets a null argument array.
-        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr_DestroyUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr_DestroyUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe Il2CppSystem.Collections.Generic.List<Il2CppReferenceArray<Il2CppSystem.Object>> oldValue
@@ -129,9 +129,9 @@ public class UIPlayerInfoPropertyCommon : UIPlayerInfoBase.PropertyCommon
     public unsafe void UpdateUI()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr_UpdateUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr_UpdateUI_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -139,9 +139,9 @@ public class UIPlayerInfoPropertyCommon : UIPlayerInfoBase.PropertyCommon
     public unsafe void OnActionCreate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr_OnActionCreate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr_OnActionCreate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe TimerCoroutine cor
@@ -175,9 +175,9 @@ public class UIPlayerInfoPropertyCommon : UIPlayerInfoBase.PropertyCommon
     [CachedScanResults(RefRangeStart = 2475821, RefRangeEnd = 2475822, XrefRangeStart = 2475806, XrefRangeEnd = 2475821, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe UIPlayerInfoPropertyCommon() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIPlayerInfoPropertyCommon>.NativeClassPtr))
     {
-        IntPtr value = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -185,9 +185,9 @@ public class UIPlayerInfoPropertyCommon : UIPlayerInfoBase.PropertyCommon
     public unsafe void _OnActionCreate_b__6_0()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr value = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr__OnActionCreate_b__6_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
-        Il2CppException.RaiseExceptionIfNecessary(value);
+        IntPtr exception = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(UIPlayerInfoPropertyCommon.NativeMethodInfoPtr__OnActionCreate_b__6_0_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
