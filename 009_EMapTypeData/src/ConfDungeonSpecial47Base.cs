@@ -10,20 +10,19 @@ public class ConfDungeonSpecial47Base : ConfBase
 	{
 		// Properties
 		public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial47Item> allConfList { [CallerCount(1)] get {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// Calls the native getter directly rather than through the vtable, so an override in a
 			// native subclass is not used here.
-			var __3 = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial47Base.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfDungeonSpecial47Item_0, __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial47Base.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfDungeonSpecial47Item_0, self, null, ref exceptionPtr);
 			// A native exception is rethrown as a managed one before the result is read, so a
 			// failed call never returns a list.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			var __1 = __3;
-			Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial47Item> __2;
+			Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial47Item> wrapper;
 			// A zero pointer from the runtime becomes null; otherwise a new wrapper is built on
 			// each call, so two reads give distinct wrapper objects over the same list.
-			if (__3 == IntPtr.Zero) { __2 = null; } else { __2 = new Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial47Item>(__1); }
-			return __2;
+			if (result == IntPtr.Zero) { wrapper = null; } else { wrapper = new Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial47Item>(result); }
+			return wrapper;
 		} }
 		
 		// Methods
@@ -31,44 +30,44 @@ public class ConfDungeonSpecial47Base : ConfBase
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1020090, XrefRangeEnd = 1020101, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
 		public unsafe void Init() {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// Init is virtual natively, so the method is looked up on the object's actual class
 			// before invoking, reaching any override.
-			var __5 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfDungeonSpecial47Base.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfDungeonSpecial47Base.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), self, null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		
 		[CachedScanResults(RefRangeStart = 1020518, RefRangeEnd = 1020519, XrefRangeStart = 1020101, XrefRangeEnd = 1020518, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(1)]
 		public unsafe void Init1() {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// Init1 is private and invoked without virtual lookup.
-			var __4 = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial47Base.NativeMethodInfoPtr_Init1_Private_Void_0, __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial47Base.NativeMethodInfoPtr_Init1_Private_Void_0, self, null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1020519, XrefRangeEnd = 1020528, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
 		public unsafe void AddItem(ConfBaseItem item) {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// The runtime takes arguments as an array of pointers; a single slot holds the item's
 			// object pointer.
-			var __1 = stackalloc void*[1];
-			(*(__1 + 0)) = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
+			var args = stackalloc void*[1];
+			(*(args + 0)) = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			// AddItem takes any ConfBaseItem; a null item is passed as a zero pointer and whatever
 			// the native method then does decides the outcome.
-			var __5 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfDungeonSpecial47Base.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), __0, (void**) __1, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfDungeonSpecial47Base.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), self, (void**) args, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		
 		[CallerCount(1)]
 		public unsafe ConfDungeonSpecial47Base() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfDungeonSpecial47Base>.NativeClassPtr)) { 
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
-			var __4 = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial47Base.NativeMethodInfoPtr__ctor_Public_Void_0, __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial47Base.NativeMethodInfoPtr__ctor_Public_Void_0, self, null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		
@@ -90,16 +89,16 @@ public class ConfDungeonSpecial47Base : ConfBase
 		public unsafe Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial47Item> _allConfList { get {
 			// Reads the field straight from object memory at the offset the runtime reports,
 			// bypassing the allConfList getter.
-			var __0 = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial47Base.NativeFieldInfoPtr__allConfList));
-			var __1 = *(System.IntPtr*)__0;
-			Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial47Item> __2;
-			if (__1 == IntPtr.Zero) { __2 = null; } else { __2 = new Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial47Item>(__1); }
-			return __2;
+			var fieldPtr = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial47Base.NativeFieldInfoPtr__allConfList));
+			var valuePtr = *(System.IntPtr*)fieldPtr;
+			Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial47Item> wrapper;
+			if (valuePtr == IntPtr.Zero) { wrapper = null; } else { wrapper = new Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial47Item>(valuePtr); }
+			return wrapper;
 		} set {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stores through the garbage collector's write barrier so the collector sees the new
 			// reference; a plain pointer write could let the list be collected or missed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(__0, (IntPtr)((byte*) __0 + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial47Base.NativeFieldInfoPtr__allConfList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial47Base.NativeFieldInfoPtr__allConfList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		} }
 		
 		static ConfDungeonSpecial47Base() {

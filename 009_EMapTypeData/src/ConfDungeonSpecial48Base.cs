@@ -10,17 +10,16 @@ public class ConfDungeonSpecial48Base : ConfBase
 	{
 		// Properties
 		public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial48Item> allConfList { [CallerCount(1)] get {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// Direct, non-virtual call to the native getter.
-			var __3 = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Base.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfDungeonSpecial48Item_0, __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Base.NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfDungeonSpecial48Item_0, self, null, ref exceptionPtr);
 			// Native exceptions surface here as managed ones before the returned pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			var __1 = __3;
-			Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial48Item> __2;
+			Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial48Item> wrapper;
 			// Zero becomes null; a new wrapper is created per call over the same native list.
-			if (__3 == IntPtr.Zero) { __2 = null; } else { __2 = new Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial48Item>(__1); }
-			return __2;
+			if (result == IntPtr.Zero) { wrapper = null; } else { wrapper = new Il2CppSystem.Collections.Generic.IReadOnlyList<ConfDungeonSpecial48Item>(result); }
+			return wrapper;
 		} }
 		
 		// Methods
@@ -28,43 +27,43 @@ public class ConfDungeonSpecial48Base : ConfBase
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1020538, XrefRangeEnd = 1020549, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
 		public unsafe void Init() {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// Resolves the override on the object's real class first, because Init is virtual
 			// natively.
-			var __5 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfDungeonSpecial48Base.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfDungeonSpecial48Base.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), self, null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		
 		[CachedScanResults(RefRangeStart = 1020610, RefRangeEnd = 1020611, XrefRangeStart = 1020549, XrefRangeEnd = 1020610, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(1)]
 		public unsafe void Init1() {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// Private Init1 is invoked directly without virtual dispatch.
-			var __4 = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Base.NativeMethodInfoPtr_Init1_Private_Void_0, __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Base.NativeMethodInfoPtr_Init1_Private_Void_0, self, null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1020611, XrefRangeEnd = 1020620, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
 		public unsafe void AddItem(ConfBaseItem item) {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// One-slot argument array holding the item's object pointer, as the runtime expects.
-			var __1 = stackalloc void*[1];
-			(*(__1 + 0)) = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
+			var args = stackalloc void*[1];
+			(*(args + 0)) = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			// Virtual dispatch reaches any native override of AddItem; a null item arrives as a
 			// zero pointer.
-			var __5 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfDungeonSpecial48Base.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), __0, (void**) __1, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ConfDungeonSpecial48Base.NativeMethodInfoPtr_AddItem_Public_Virtual_Void_ConfBaseItem_0), self, (void**) args, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		
 		[CallerCount(1)]
 		public unsafe ConfDungeonSpecial48Base() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfDungeonSpecial48Base>.NativeClassPtr)) { 
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
-			var __4 = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Base.NativeMethodInfoPtr__ctor_Public_Void_0, __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Base.NativeMethodInfoPtr__ctor_Public_Void_0, self, null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		
@@ -85,16 +84,16 @@ public class ConfDungeonSpecial48Base : ConfBase
 		
 		public unsafe Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial48Item> _allConfList { get {
 			// Raw field read at the runtime offset, independent of the allConfList getter.
-			var __0 = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Base.NativeFieldInfoPtr__allConfList));
-			var __1 = *(System.IntPtr*)__0;
-			Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial48Item> __2;
-			if (__1 == IntPtr.Zero) { __2 = null; } else { __2 = new Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial48Item>(__1); }
-			return __2;
+			var fieldPtr = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Base.NativeFieldInfoPtr__allConfList));
+			var valuePtr = *(System.IntPtr*)fieldPtr;
+			Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial48Item> wrapper;
+			if (valuePtr == IntPtr.Zero) { wrapper = null; } else { wrapper = new Il2CppSystem.Collections.Generic.List<ConfDungeonSpecial48Item>(valuePtr); }
+			return wrapper;
 		} set {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference store goes through the collector's write barrier so the list stays
 			// tracked.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(__0, (IntPtr)((byte*) __0 + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Base.NativeFieldInfoPtr__allConfList)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Base.NativeFieldInfoPtr__allConfList)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		} }
 		
 		static ConfDungeonSpecial48Base() {

@@ -19,26 +19,25 @@ public class ConfDungeonSpecial48Item : ConfBaseItem
 		
 		[CallerCount(356)]
 		public unsafe ConfDungeonSpecial48Item() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConfDungeonSpecial48Item>.NativeClassPtr)) { 
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
-			var __4 = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Item.NativeMethodInfoPtr__ctor_Public_Void_0, __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Item.NativeMethodInfoPtr__ctor_Public_Void_0, self, null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1020531, XrefRangeEnd = 1020538, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
 		public unsafe ConfDungeonSpecial48Item Clone() {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
 			// Clone is a direct, non-virtual call to the native method.
-			var __5 = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Item.NativeMethodInfoPtr_Clone_Public_ConfDungeonSpecial48Item_0, __0, null, ref exceptionPtr);
+			var result = IL2CPP.il2cpp_runtime_invoke(ConfDungeonSpecial48Item.NativeMethodInfoPtr_Clone_Public_ConfDungeonSpecial48Item_0, self, null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-			var __1 = __5;
-			ConfDungeonSpecial48Item __2;
+			ConfDungeonSpecial48Item wrapper;
 			// Returns null when the native clone yields no object; otherwise a fresh wrapper
 			// around the copy.
-			if (__5 == IntPtr.Zero) { __2 = null; } else { __2 = new ConfDungeonSpecial48Item(__1); }
-			return __2;
+			if (result == IntPtr.Zero) { wrapper = null; } else { wrapper = new ConfDungeonSpecial48Item(result); }
+			return wrapper;
 		}
 		
 		// Fields
@@ -60,31 +59,31 @@ public class ConfDungeonSpecial48Item : ConfBaseItem
 		public unsafe int minDungeonLevel { get {
 			// Plain int fields are read and written at the runtime-reported offset; no write
 			// barrier is needed because they hold no references.
-			var __0 = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_minDungeonLevel));
-			return *(int*) __0;
+			var fieldPtr = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_minDungeonLevel));
+			return *(int*) fieldPtr;
 		} set {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*) ((byte*) __0 + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_minDungeonLevel)) = value;
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(int*) ((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_minDungeonLevel)) = value;
 		} }
 		
 		public unsafe int maxDungeonLevel { get {
-			var __0 = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_maxDungeonLevel));
-			return *(int*) __0;
+			var fieldPtr = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_maxDungeonLevel));
+			return *(int*) fieldPtr;
 		} set {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			*(int*) ((byte*) __0 + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_maxDungeonLevel)) = value;
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			*(int*) ((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_maxDungeonLevel)) = value;
 		} }
 		
 		public unsafe string rewardID { get {
-			var __0 = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_rewardID));
+			var fieldPtr = ((System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_rewardID));
 			// The native string is converted to a managed string on every read, so each read
 			// allocates a new managed copy.
-			return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) __0);
+			return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*) fieldPtr);
 		} set {
-			var __0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The value is converted to a native string and stored through the write barrier,
 			// since the field holds a reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(__0, (IntPtr)((byte*) __0 + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_rewardID)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*) self + (int) IL2CPP.il2cpp_field_get_offset(ConfDungeonSpecial48Item.NativeFieldInfoPtr_rewardID)), IL2CPP.ManagedStringToIl2Cpp(value));
 		} }
 		
 		static ConfDungeonSpecial48Item() {
