@@ -64,7 +64,7 @@ public class ConfItemChestItem : ConfBaseItem {
 	{
 		// Field offsets come from the runtime, so the address is the object pointer plus that
 		// offset; this throws if the wrapper has no native object behind it.
-		return (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(field);
+		return (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(field);
 	}
 
 	public unsafe UnhollowerBaseLib.Il2CppReferenceArray<UnhollowerBaseLib.Il2CppStructArray<int>> outputID
