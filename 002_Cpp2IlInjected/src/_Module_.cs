@@ -13,7 +13,7 @@ public class _Module_ : Il2CppObjectBase
   Il2CppClassPointerStore<_Module_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.Unsafe.dll", "", "<Module>");
  }
 
- public _Module_(IntPtr a) : base(a)
+ public _Module_(IntPtr pointer) : base(pointer)
  {
  }
 

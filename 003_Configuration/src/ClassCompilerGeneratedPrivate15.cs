@@ -14,8 +14,8 @@ public class ClassCompilerGeneratedPrivate15 : Il2CppObjectBase
   /// <summary>
   /// Wraps an existing native object pointer.
   /// </summary>
-  public ClassCompilerGeneratedPrivate15(IntPtr a)
-    : base(a)
+  public ClassCompilerGeneratedPrivate15(IntPtr pointer)
+    : base(pointer)
   {
   }
 

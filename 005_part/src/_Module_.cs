@@ -10,7 +10,7 @@ public class _Module_ : Il2CppObjectBase {
         Il2CppClassPointerStore<_Module_>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.ParticleSystemModule.dll", "", "<Module>");
     }
 
-    public _Module_(IntPtr o) : base(o) {
+    public _Module_(IntPtr pointer) : base(pointer) {
     }
 
     [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -11,7 +11,7 @@ public class _Module_ : UnhollowerBaseLib.Il2CppObjectBase
 	/// <summary>
 	/// Wraps an existing native object pointer; no native constructor runs.
 	/// </summary>
-	public _Module_ (nint a) : base(a)
+	public _Module_ (nint pointer) : base(pointer)
 	{
 		return;
 	}
@@ -60,7 +60,7 @@ namespace NAudio
 		/// Only wraps the given native pointer; the native constructor handle above is not invoked
 		/// here.
 		/// </summary>
-		public unsafe MmException (nint a) : base(a)
+		public unsafe MmException (nint pointer) : base(pointer)
 		{
 			return;
 		}

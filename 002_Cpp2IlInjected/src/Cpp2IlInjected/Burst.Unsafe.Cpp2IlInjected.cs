@@ -55,7 +55,7 @@ namespace Cpp2IlInjected
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
-        public FieldOffsetAttribute(IntPtr a) : base(a)
+        public FieldOffsetAttribute(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -143,7 +143,7 @@ namespace Cpp2IlInjected
         /// Used when wrapping a native pointer. The parameterless constructor also routes through
         /// it.
         /// </summary>
-        public AttributeAttribute(IntPtr a) : base(a)
+        public AttributeAttribute(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -250,7 +250,7 @@ namespace Cpp2IlInjected
                 });
         }
 
-        public MetadataOffsetAttribute(IntPtr a) : base(a)
+        public MetadataOffsetAttribute(IntPtr pointer) : base(pointer)
         {
         }
 
@@ -321,7 +321,7 @@ namespace Cpp2IlInjected
                 });
         }
 
-        public TokenAttribute(IntPtr a) : base(a)
+        public TokenAttribute(IntPtr pointer) : base(pointer)
         {
         }
 

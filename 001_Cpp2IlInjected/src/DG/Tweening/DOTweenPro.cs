@@ -19,7 +19,7 @@ namespace DG.Tweening
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        public DOTweenPro(System.IntPtr value) : base(value)
+        public DOTweenPro(System.IntPtr pointer) : base(pointer)
         {
         }
         
