@@ -29,11 +29,11 @@ namespace TMPro
         [CallerCount(0)]
         public unsafe TMP_FontAsset() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TMP_FontAsset>.NativeClassPtr))
         {
-            System.IntPtr ptr = default;
-            // ptr receives any native exception raised by the constructor.
-            IL2CPP.il2cpp_runtime_invoke(TMP_FontAsset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
-            // Rethrows that native exception as a managed one; does nothing when ptr stays zero.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr exception = default;
+            // Receives any native exception raised by the constructor.
+            IL2CPP.il2cpp_runtime_invoke(TMP_FontAsset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            // Rethrows that native exception as a managed one; does nothing when exception stays zero.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

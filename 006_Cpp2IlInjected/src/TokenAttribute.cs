@@ -46,15 +46,15 @@ namespace Cpp2IlInjected
             {
                 // The field offset is looked up each call and added to the native object address;
                 // the slot holds a native string pointer, not managed data.
-                IntPtr objPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) objPtr);
+                IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*) (void*) fieldPointer);
             }
             set
             {
-                var gcHandlePtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write goes through the GC write barrier so the native collector sees the new
                 // string reference; a raw pointer store could let it be freed.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(gcHandlePtr, gcHandlePtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }

@@ -120,10 +120,10 @@ namespace NAudio
 			
 			set {
 				
-				var _bb = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var objectPointer = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores through the GC write barrier rather than a raw pointer write, so the
 				// collector sees the new string reference held by the native object.
-				UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(_bb, (nint)((byte*)_bb + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_function)), UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+				UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_function)), UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 			
 		}

@@ -78,11 +78,11 @@ namespace Cpp2IlInjected
 		[CallerCount(0)]
 		public unsafe AddressAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddressAttribute>.NativeClassPtr))
 		{
-			IntPtr arg = IntPtr.Zero;
-			// A native exception is written into arg instead of unwinding, and the next line
+			IntPtr exception = IntPtr.Zero;
+			// A native exception is written into exception instead of unwinding, and the next line
 			// rethrows it as a managed exception.
-			IL2CPP.il2cpp_runtime_invoke(AddressAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(AddressAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

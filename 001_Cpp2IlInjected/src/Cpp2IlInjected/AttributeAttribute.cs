@@ -61,9 +61,9 @@ namespace Cpp2IlInjected
 		[CallerCount(0)]
 		public unsafe AttributeAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr))
 		{
-			IntPtr arg = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(AttributeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(AttributeAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static AttributeAttribute()

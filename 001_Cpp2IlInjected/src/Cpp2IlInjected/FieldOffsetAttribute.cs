@@ -29,11 +29,11 @@ namespace Cpp2IlInjected
 		[CallerCount(0)]
 		public unsafe FieldOffsetAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr))
 		{
-			IntPtr arg = IntPtr.Zero;
-			// Any native exception is returned in arg and rethrown as a managed one on the next
+			IntPtr exception = IntPtr.Zero;
+			// Any native exception is returned in exception and rethrown as a managed one on the next
 			// line.
-			IL2CPP.il2cpp_runtime_invoke(FieldOffsetAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(FieldOffsetAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static FieldOffsetAttribute()

@@ -30,11 +30,11 @@ namespace Cpp2IlInjected
 		[CallerCount(0)]
 		public unsafe MetadataOffsetAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr))
 		{
-			IntPtr arg = IntPtr.Zero;
-			// A native constructor exception arrives in arg and is rethrown as managed on the next
+			IntPtr exception = IntPtr.Zero;
+			// A native constructor exception arrives in exception and is rethrown as managed on the next
 			// line.
-			IL2CPP.il2cpp_runtime_invoke(MetadataOffsetAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(MetadataOffsetAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static MetadataOffsetAttribute()

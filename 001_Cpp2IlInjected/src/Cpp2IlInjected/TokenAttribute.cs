@@ -28,11 +28,11 @@ namespace Cpp2IlInjected
 		[CallerCount(0)]
 		public unsafe TokenAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr))
 		{
-			IntPtr arg = IntPtr.Zero;
-			// A native exception is reported through arg rather than thrown, and the next line
+			IntPtr exception = IntPtr.Zero;
+			// A native exception is reported through exception rather than thrown, and the next line
 			// rethrows it.
-			IL2CPP.il2cpp_runtime_invoke(TokenAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(TokenAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static TokenAttribute()

@@ -57,10 +57,10 @@ namespace UnityEngine.Networking.Match
         {
             get
             {
-                IntPtr objPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address));
+                IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_address));
                 // The field holds a pointer to a native string, which is copied into a new managed
                 // string on every read, so changes to the result never reach the object.
-                return IL2CPP.Il2CppStringToManaged(*((IntPtr*)(void*)objPtr));
+                return IL2CPP.Il2CppStringToManaged(*((IntPtr*)(void*)fieldPointer));
             }
 
             set
@@ -77,8 +77,8 @@ namespace UnityEngine.Networking.Match
         {
             get
             {
-                IntPtr objPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port));
-                return *((int*)(void*)objPtr);
+                IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_port));
+                return *((int*)(void*)fieldPointer);
             }
 
             // Value fields are written straight into native memory with no write barrier, since
@@ -90,8 +90,8 @@ namespace UnityEngine.Networking.Match
         {
             get
             {
-                IntPtr objPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_domain));
-                return *((int*)(void*)objPtr);
+                IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_domain));
+                return *((int*)(void*)fieldPointer);
             }
 
             set => *((int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_domain))) = value;
@@ -101,8 +101,8 @@ namespace UnityEngine.Networking.Match
         {
             get
             {
-                IntPtr objPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_networkId));
-                return *((ulong*)(void*)objPtr);
+                IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_networkId));
+                return *((ulong*)(void*)fieldPointer);
             }
 
             set => *((ulong*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_networkId))) = value;
@@ -112,8 +112,8 @@ namespace UnityEngine.Networking.Match
         {
             get
             {
-                IntPtr objPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessTokenString));
-                return IL2CPP.Il2CppStringToManaged(*((IntPtr*)(void*)objPtr));
+                IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_accessTokenString));
+                return IL2CPP.Il2CppStringToManaged(*((IntPtr*)(void*)fieldPointer));
             }
 
             set
@@ -127,10 +127,10 @@ namespace UnityEngine.Networking.Match
         {
             get
             {
-                IntPtr objPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodeId));
+                IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodeId));
                 // NodeID is copied by value out of native memory; the cast assumes its managed
                 // layout matches the native field.
-                return *((global::UnityEngine.Networking.Types.NodeID*)(void*)objPtr);
+                return *((global::UnityEngine.Networking.Types.NodeID*)(void*)fieldPointer);
             }
 
             set => *((global::UnityEngine.Networking.Types.NodeID*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nodeId))) = value;
@@ -140,9 +140,9 @@ namespace UnityEngine.Networking.Match
         {
             get
             {
-                IntPtr objPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usingRelay));
+                IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usingRelay));
                 // Reads a single byte as bool; any nonzero byte counts as true.
-                return *((bool*)(void*)objPtr);
+                return *((bool*)(void*)fieldPointer);
             }
 
             set => *((bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_usingRelay))) = value;
@@ -156,23 +156,23 @@ namespace UnityEngine.Networking.Match
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The slot is looked up on the live object, so a native subclass override of ToString
             // runs instead of this class's own body.
-            IntPtr iP_ToString = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0);
             IntPtr exc = default(IntPtr);
-			IntPtr* param_00 = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(iP_ToString, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, ref exc);
+			IntPtr* arguments = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
             // A native exception comes back through exc instead of being thrown, so it must be
             // raised here before the returned string pointer is read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return IL2CPP.Il2CppStringToManaged(ret);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2588191, XrefRangeEnd = 2588192, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe CreateMatchResponse() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CreateMatchResponse>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-			IntPtr* param_00 = null;
+			IntPtr* arguments = null;
             // The constructor takes no arguments, so a null argument array is passed.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_00, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -30,14 +30,14 @@ namespace UnityEngine.Networking.Match
         public unsafe new string ToString()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void* ptr = null;
             // The method is resolved through the object's own virtual table, so an IL2CPP subclass
             // override of ToString runs instead of this class's version.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DropConnectionResponse.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-            // Turns a native exception captured in num into a managed throw; it must run before
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DropConnectionResponse.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            // Turns a native exception captured in exception into a managed throw; it must run before
             // the returned pointer is used.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
 
@@ -47,10 +47,10 @@ namespace UnityEngine.Networking.Match
         public unsafe DropConnectionResponse()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DropConnectionResponse>.NativeClassPtr))
         {
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void* ptr = null;
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(DropConnectionResponse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(DropConnectionResponse.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

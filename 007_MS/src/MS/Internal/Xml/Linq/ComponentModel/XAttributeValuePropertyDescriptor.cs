@@ -63,13 +63,13 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		[CachedScanResults(RefRangeStart = 470558, RefRangeEnd = 470559, XrefRangeStart = 470555, XrefRangeEnd = 470558, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe XAttributeValuePropertyDescriptor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XAttributeValuePropertyDescriptor>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Allocation above only reserves the native object; the native parameterless
 			// constructor still has to run here before the instance is usable.
-			IL2CPP.il2cpp_runtime_invoke(XAttributeValuePropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(XAttributeValuePropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// Turns a native exception reported through the out pointer into a managed throw; it
 			// must follow every invoke or the failure is lost.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe override bool IsReadOnly
@@ -78,11 +78,11 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			get
 			{
 				IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// Looks up the override on the object's actual native class, so a subclass
 				// implementation wins over this class's own.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Boolean_0), objectPointer, null, ref zero);
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_get_IsReadOnly_Public_Virtual_Boolean_0), objectPointer, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The boolean comes back boxed and is unboxed by reading the first byte of the box
 				// payload.
 				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -94,13 +94,13 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public unsafe override global::Il2CppSystem.Object GetValue(global::Il2CppSystem.Object component)
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// One argument slot on the stack; a null component is passed as a zero pointer and
 			// left to the native method to handle.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(component);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), objectPointer, (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), objectPointer, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Object @object;
 			// A zero result means the native getter returned null; any other result is wrapped as
@@ -121,13 +121,13 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public unsafe override void SetValue(global::Il2CppSystem.Object component, global::Il2CppSystem.Object value)
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Slot order must match the native signature: component first, value second.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(component);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), objectPointer, (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_SetValue_Public_Virtual_Void_Object_Object_0), objectPointer, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -135,13 +135,13 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public unsafe override void OnChanged(global::Il2CppSystem.Object sender, global::Il2CppSystem.Xml.Linq.XObjectChangeEventArgs args)
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Sender first, change arguments second, as the native handler expects.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), objectPointer, (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XAttributeValuePropertyDescriptor.NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), objectPointer, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static XAttributeValuePropertyDescriptor()

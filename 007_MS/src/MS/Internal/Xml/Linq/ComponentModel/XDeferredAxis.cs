@@ -120,7 +120,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		[CachedScanResults(RefRangeStart = 470576, RefRangeEnd = 470578, XrefRangeStart = 470575, XrefRangeEnd = 470576, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe XDeferredAxis(global::Il2CppSystem.Func<global::Il2CppSystem.Xml.Linq.XElement, global::Il2CppSystem.Xml.Linq.XName, global::Il2CppSystem.Collections.Generic.IEnumerable<T>> func, global::Il2CppSystem.Xml.Linq.XElement element, global::Il2CppSystem.Xml.Linq.XName name) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XDeferredAxis<T>>.NativeClassPtr))
 		{
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Three slots in native signature order: function, element, name; any of them may be
 			// null and is passed as a zero pointer.
 			IntPtr* ptr = stackalloc IntPtr[3];
@@ -129,10 +129,10 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(name);
 			// Only the values are stored by the native constructor; the function is not called
 			// until enumeration.
-			IL2CPP.il2cpp_runtime_invoke(XDeferredAxis<T>.NativeMethodInfoPtr__ctor_Public_Void_Func_3_XElement_XName_IEnumerable_1_T_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(XDeferredAxis<T>.NativeMethodInfoPtr__ctor_Public_Void_Func_3_XElement_XName_IEnumerable_1_T_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Raises any native constructor failure as a managed exception after the object was
 			// already allocated.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -140,11 +140,11 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public virtual unsafe global::Il2CppSystem.Collections.Generic.IEnumerator<T> GetEnumerator()
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Invoked directly rather than through a virtual lookup, so this always calls this
 			// class's own native enumerator even on a subclass.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDeferredAxis<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, objectPointer, null, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDeferredAxis<T>.NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_T_0, objectPointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Collections.Generic.IEnumerator<T> ienumerator;
 			// A zero result is returned as null; otherwise the enumerator is wrapped over the
@@ -164,11 +164,11 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public virtual unsafe global::Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Also a direct call to the explicit non-generic interface implementation; the private
 			// native method is reachable only through this wrapper.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDeferredAxis<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, objectPointer, null, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XDeferredAxis<T>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, objectPointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Collections.IEnumerator ienumerator;
 			if (intPtr != IntPtr.Zero)

@@ -13,11 +13,11 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		[CallerCount(1)]
 		public unsafe XElementDescendantsPropertyDescriptor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XElementDescendantsPropertyDescriptor>.NativeClassPtr))
 		{
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Runs the native constructor on the object just allocated by the chained constructor;
 			// without this call the native fields would stay at their zero defaults.
-			IL2CPP.il2cpp_runtime_invoke(XElementDescendantsPropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(XElementDescendantsPropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 470429, XrefRangeEnd = 470444, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -27,16 +27,16 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			// Called only for its check that this wrapper still holds a native object, so a dead
 			// wrapper fails here before any arguments are built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
-			IntPtr* value = stackalloc IntPtr[1];
-			*value = IL2CPP.Il2CppObjectBaseToPtr(component);
+			IntPtr exception = default(IntPtr);
+			IntPtr* arguments = stackalloc IntPtr[1];
+			*arguments = IL2CPP.Il2CppObjectBaseToPtr(component);
 			// Looks up the override through the object's virtual table, so a native subclass's
 			// GetValue runs instead of this class's own body. The component pointer may be zero
 			// when component is null; what that does is up to the native method.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementDescendantsPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref arg);
-			// A native exception comes back in arg, not as a managed throw, and is rethrown here
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementDescendantsPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			// A native exception comes back through exception, not as a managed throw, and is rethrown here
 			// before the result is used.
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			// A zero result is reported as null; anything else is wrapped as a plain object, and
 			// the caller must cast it.
@@ -48,14 +48,14 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public override unsafe void OnChanged(Il2CppSystem.Object sender, XObjectChangeEventArgs args)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
-			IntPtr* value = stackalloc IntPtr[2];
-			*value = IL2CPP.Il2CppObjectBaseToPtr(sender);
-			value[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
+			IntPtr exception = default(IntPtr);
+			IntPtr* arguments = stackalloc IntPtr[2];
+			*arguments = IL2CPP.Il2CppObjectBaseToPtr(sender);
+			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 			// Dispatched virtually like GetValue; sender goes in slot 0 and args in slot 1,
 			// matching the native parameter order.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementDescendantsPropertyDescriptor.NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementDescendantsPropertyDescriptor.NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 470448, XrefRangeEnd = 470450, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -63,13 +63,13 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public override unsafe void OnChanging(Il2CppSystem.Object sender, XObjectChangeEventArgs args)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
-			IntPtr* value = stackalloc IntPtr[2];
-			*value = IL2CPP.Il2CppObjectBaseToPtr(sender);
-			value[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
+			IntPtr exception = default(IntPtr);
+			IntPtr* arguments = stackalloc IntPtr[2];
+			*arguments = IL2CPP.Il2CppObjectBaseToPtr(sender);
+			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 			// Same argument layout and virtual dispatch as OnChanged.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementDescendantsPropertyDescriptor.NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementDescendantsPropertyDescriptor.NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static XElementDescendantsPropertyDescriptor()
@@ -163,9 +163,9 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			[CallerCount(2487)]
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 			{
-				IntPtr arg = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(XElementDescendantsPropertyDescriptor.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				IntPtr exception = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(XElementDescendantsPropertyDescriptor.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 470424, XrefRangeEnd = 470425, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -173,18 +173,15 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			public unsafe IEnumerable<XElement> _GetValue_b__3_0(XElement e, XName n)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg = default(IntPtr);
-				IntPtr* value = stackalloc IntPtr[2];
-				*value = IL2CPP.Il2CppObjectBaseToPtr(e);
-				value[1] = IL2CPP.Il2CppObjectBaseToPtr(n);
+				IntPtr exception = default(IntPtr);
+				IntPtr* arguments = stackalloc IntPtr[2];
+				*arguments = IL2CPP.Il2CppObjectBaseToPtr(e);
+				arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(n);
 				// Called directly rather than through the virtual table, since the class is
 				// sealed.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XElementDescendantsPropertyDescriptor.__c.NativeMethodInfoPtr__GetValue_b__3_0_Internal_IEnumerable_1_XElement_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
-				IntPtr intPtr2 = intPtr;
-				// The null check tests intPtr, and intPtr2 holds the same value, so a zero result
-				// always gives null.
-				return (intPtr == (IntPtr)0) ? null : new IEnumerable<XElement>(intPtr2);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(XElementDescendantsPropertyDescriptor.__c.NativeMethodInfoPtr__GetValue_b__3_0_Internal_IEnumerable_1_XElement_XElement_XName_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return (intPtr == (IntPtr)0) ? null : new IEnumerable<XElement>(intPtr);
 			}
 
 			static __c()
@@ -217,11 +214,10 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			{
 				get
 				{
-					IntPtr arg;
+					IntPtr intPtr;
 					// Static fields are read by copying the pointer out of native storage; a zero
 					// value, meaning not yet created natively, comes back as null.
-					IL2CPP.il2cpp_field_static_get_value(XElementDescendantsPropertyDescriptor.__c.NativeFieldInfoPtr___9, (void*)(&arg));
-					IntPtr intPtr = arg;
+					IL2CPP.il2cpp_field_static_get_value(XElementDescendantsPropertyDescriptor.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
 					return (intPtr == (IntPtr)0) ? null : new __c(intPtr);
 				}
 				set
@@ -235,9 +231,8 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			{
 				get
 				{
-					IntPtr arg;
-					IL2CPP.il2cpp_field_static_get_value(XElementDescendantsPropertyDescriptor.__c.NativeFieldInfoPtr___9__3_0, (void*)(&arg));
-					IntPtr intPtr = arg;
+					IntPtr intPtr;
+					IL2CPP.il2cpp_field_static_get_value(XElementDescendantsPropertyDescriptor.__c.NativeFieldInfoPtr___9__3_0, (void*)(&intPtr));
 					// Null until the native side has created and cached the delegate.
 					return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Func<XElement, XName, IEnumerable<XElement>>(intPtr);
 				}

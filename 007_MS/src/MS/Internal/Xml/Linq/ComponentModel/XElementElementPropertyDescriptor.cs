@@ -29,8 +29,8 @@ public class XElementElementPropertyDescriptor : XPropertyDescriptor<Il2CppSyste
 		{
 			// The field offset is asked of the runtime on each access, never fixed here, so it
 			// follows the native class layout.
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldPointer;
 			XDeferredSingleton<Il2CppSystem.Xml.Linq.XElement> result;
 			// A zero field means the native slot is null, so null is returned instead of a wrapper
 			// over nothing.
@@ -59,8 +59,8 @@ public class XElementElementPropertyDescriptor : XPropertyDescriptor<Il2CppSyste
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr fieldPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_changeState);
+			IntPtr intPtr = *(IntPtr*)(void*)fieldPointer;
 			Il2CppSystem.Xml.Linq.XElement result;
 			if (!(intPtr == IntPtr.Zero))
 			{

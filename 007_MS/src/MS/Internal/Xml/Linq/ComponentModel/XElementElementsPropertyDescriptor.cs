@@ -20,9 +20,9 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public unsafe XElementElementsPropertyDescriptor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XElementElementsPropertyDescriptor>.NativeClassPtr))
 		{
 			// Receives a native exception pointer, if any, from the constructor call.
-			IntPtr arg = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(XElementElementsPropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr exception = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(XElementElementsPropertyDescriptor.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -31,17 +31,17 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		{
 			// Throws if this proxy has no native object, before any argument is marshalled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// One-slot argument array on the stack: runtime_invoke takes an array of pointers to
 			// the arguments.
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(component);
 			// The target is resolved through the object's virtual table, so a native override of
 			// GetValue in a subclass is called instead of this exact method.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)intPtr, ref arg);
-			// A native exception is stored in arg rather than thrown; it is rethrown here as a
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)intPtr, ref exception);
+			// A native exception is stored in exception rather than thrown; it is rethrown here as a
 			// managed exception before the result is read.
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			Object result;
 			// A zero native result means null; any other pointer is wrapped in a new managed proxy
@@ -90,14 +90,14 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public unsafe override void OnChanged(Object sender, XObjectChangeEventArgs args)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two slots, sender first and args second, matching the native parameter order.
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(sender);
 			*(IntPtr*)((ulong)((long)intPtr) + unchecked((ulong)1 * (ulong)((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(args);
 			// Dispatched virtually, like GetValue, so a native override is honoured.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)intPtr, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Object changeState
@@ -132,12 +132,12 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public unsafe override void OnChanging(Object sender, XObjectChangeEventArgs args)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(sender);
 			*(IntPtr*)((ulong)((long)intPtr) + unchecked((ulong)1 * (ulong)((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)intPtr, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -199,9 +199,9 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			[CallerCount(2487)]
 			public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XElementElementsPropertyDescriptor.__c>.NativeClassPtr))
 			{
-				IntPtr arg = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(XElementElementsPropertyDescriptor.__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				IntPtr exception = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(XElementElementsPropertyDescriptor.__c.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			static __c()
@@ -293,12 +293,12 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			public unsafe IEnumerable<XElement> _GetValue_b__3_0(XElement e, XName n)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* intPtr = stackalloc IntPtr[2];
 				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(e);
 				*(IntPtr*)((ulong)((long)intPtr) + unchecked((ulong)1 * (ulong)((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(n);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XElementElementsPropertyDescriptor.__c.NativeMethodInfoPtr__GetValue_b__3_0_Internal_IEnumerable_1_XElement_XElement_XName_0, this.Pointer, (void**)intPtr, ref arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XElementElementsPropertyDescriptor.__c.NativeMethodInfoPtr__GetValue_b__3_0_Internal_IEnumerable_1_XElement_XElement_XName_0, this.Pointer, (void**)intPtr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr3 = intPtr2;
 				IEnumerable<XElement> result;
 				// A zero native result comes back as null rather than an empty sequence.

@@ -30,12 +30,12 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
 		{
 			// The field is read straight from native memory at the offset the runtime reports, so
 			// the layout always matches the loaded native class.
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element));
-			IntPtr num2 = *(IntPtr*)num;
+			IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element));
+			IntPtr elementPointer = *(IntPtr*)fieldPointer;
 			Il2CppSystem.Xml.Linq.XElement result;
 			// A zero pointer means the native field is unset; it maps to null rather than to a
 			// wrapper around nothing.
-			if (num2 == IntPtr.Zero)
+			if (elementPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
@@ -43,7 +43,7 @@ public class XElementValuePropertyDescriptor : XPropertyDescriptor<Il2CppSystem.
 			{
 				// Each read builds a fresh wrapper, so two reads give distinct managed objects
 				// over the same native element.
-				result = new Il2CppSystem.Xml.Linq.XElement(num2);
+				result = new Il2CppSystem.Xml.Linq.XElement(elementPointer);
 			}
 			return result;
 		}

@@ -29,17 +29,17 @@ public class XElementXmlPropertyDescriptor : XPropertyDescriptor<Il2CppSystem.Xm
 		get
 		{
 			// Reads the field at the runtime-reported offset of the native object.
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element));
-			IntPtr num2 = *(IntPtr*)num;
+			IntPtr fieldPointer = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_element));
+			IntPtr elementPointer = *(IntPtr*)fieldPointer;
 			Il2CppSystem.Xml.Linq.XElement result;
 			// A zero pointer yields null instead of a wrapper.
-			if (num2 == IntPtr.Zero)
+			if (elementPointer == IntPtr.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				result = new Il2CppSystem.Xml.Linq.XElement(num2);
+				result = new Il2CppSystem.Xml.Linq.XElement(elementPointer);
 			}
 			return result;
 		}

@@ -18,23 +18,23 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 		public virtual unsafe void OnChanged(global::Il2CppSystem.Object sender, global::Il2CppSystem.Xml.Linq.XObjectChangeEventArgs args)
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objectPointer, XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanged_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), objectPointer, (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objectPointer, XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanged_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), objectPointer, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public virtual unsafe void OnChanging(global::Il2CppSystem.Object sender, global::Il2CppSystem.Xml.Linq.XObjectChangeEventArgs args)
 		{
 			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objectPointer, XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanging_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), objectPointer, (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objectPointer, XPropertyDescriptor<T, TProperty>.NativeMethodInfoPtr_OnChanging_Protected_Virtual_New_Void_Object_XObjectChangeEventArgs_0), objectPointer, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
