@@ -6,14 +6,12 @@ public class _Module_ : UnhollowerBaseLib.Il2CppObjectBase
 	{
 		// The module class has an empty namespace, which is passed as an empty string.
 		UnhollowerBaseLib.Il2CppClassPointerStore<_Module_>.NativeClassPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppClass("NAudio.dll", "", "<Module>");
-		return;
 	}
 	/// <summary>
 	/// Wraps an existing native object pointer; no native constructor runs.
 	/// </summary>
 	public _Module_ (nint pointer) : base(pointer)
 	{
-		return;
 	}
 	
 	// Definitions
@@ -48,7 +46,6 @@ namespace NAudio
 			NativeMethodInfoPtr_ErrorMessage_Private_Static_String_MmResult_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MmException>.NativeClassPtr, 100663298);
 			// method token 100663299
 			NativeMethodInfoPtr_Try_Public_Static_Void_MmResult_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MmException>.NativeClassPtr, 100663299);
-			return;
 		}
 		
 		private static readonly nint NativeFieldInfoPtr_result;
@@ -62,7 +59,6 @@ namespace NAudio
 		/// </summary>
 		public unsafe MmException (nint pointer) : base(pointer)
 		{
-			return;
 		}
 		
 		public unsafe MmException (MmResult result, string function) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<MmException>.NativeClassPtr))

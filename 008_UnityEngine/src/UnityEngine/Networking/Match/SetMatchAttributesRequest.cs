@@ -35,8 +35,7 @@ namespace UnityEngine.Networking.Match
             {
                 // A zero Pointer means there is no native object. The call is kept only for the
                 // exception it raises, so a zero instance never reaches the invoke below.
-                bool flag = base.Pointer == IntPtr.Zero;
-                if (flag)
+                if (base.Pointer == IntPtr.Zero)
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 }
@@ -57,8 +56,7 @@ namespace UnityEngine.Networking.Match
             [CallerCount(0)]
             get
             {
-                bool flag = base.Pointer == IntPtr.Zero;
-                if (flag)
+                if (base.Pointer == IntPtr.Zero)
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 }
@@ -128,8 +126,7 @@ namespace UnityEngine.Networking.Match
         {
             get
             {
-                bool flag = base.Pointer == IntPtr.Zero;
-                if (flag)
+                if (base.Pointer == IntPtr.Zero)
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 }
@@ -139,8 +136,7 @@ namespace UnityEngine.Networking.Match
             }
             set
             {
-                bool flag = base.Pointer == IntPtr.Zero;
-                if (flag)
+                if (base.Pointer == IntPtr.Zero)
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 }
@@ -153,8 +149,7 @@ namespace UnityEngine.Networking.Match
         {
             get
             {
-                bool flag = base.Pointer == IntPtr.Zero;
-                if (flag)
+                if (base.Pointer == IntPtr.Zero)
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 }
@@ -163,8 +158,7 @@ namespace UnityEngine.Networking.Match
             }
             set
             {
-                bool flag = base.Pointer == IntPtr.Zero;
-                if (flag)
+                if (base.Pointer == IntPtr.Zero)
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 }

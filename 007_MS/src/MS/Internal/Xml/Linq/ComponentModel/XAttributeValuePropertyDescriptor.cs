@@ -19,11 +19,10 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				// so no native getter runs and no exception can come back from the native side.
 				IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XAttributeValuePropertyDescriptor.NativeFieldInfoPtr_attribute));
 				IntPtr intPtr = *(IntPtr*)(void*)fieldPointer;
-				bool flag2 = intPtr == IntPtr.Zero;
 				global::Il2CppSystem.Xml.Linq.XAttribute xattribute;
 				// A zero pointer maps to null; otherwise a fresh wrapper is built on each read, so
 				// two reads give distinct managed objects over the same native attribute.
-				if (flag2)
+				if (intPtr == IntPtr.Zero)
 				{
 					xattribute = null;
 				}

@@ -20,9 +20,8 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				// yields null and any other value gets a new delegate wrapper each time.
 				IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XDeferredAxis<T>.NativeFieldInfoPtr_func));
 				IntPtr intPtr = *(IntPtr*)(void*)fieldPointer;
-				bool flag2 = intPtr == IntPtr.Zero;
 				global::Il2CppSystem.Func<global::Il2CppSystem.Xml.Linq.XElement, global::Il2CppSystem.Xml.Linq.XName, global::Il2CppSystem.Collections.Generic.IEnumerable<T>> func;
-				if (flag2)
+				if (intPtr == IntPtr.Zero)
 				{
 					func = null;
 				}
@@ -51,9 +50,8 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				// against, or null when unset.
 				IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XDeferredAxis<T>.NativeFieldInfoPtr_element));
 				IntPtr intPtr = *(IntPtr*)(void*)fieldPointer;
-				bool flag2 = intPtr == IntPtr.Zero;
 				global::Il2CppSystem.Xml.Linq.XElement xelement;
-				if (flag2)
+				if (intPtr == IntPtr.Zero)
 				{
 					xelement = null;
 				}
@@ -81,9 +79,8 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				// Returns the stored name wrapper or null when the native field is zero.
 				IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(XDeferredAxis<T>.NativeFieldInfoPtr_name));
 				IntPtr intPtr = *(IntPtr*)(void*)fieldPointer;
-				bool flag2 = intPtr == IntPtr.Zero;
 				global::Il2CppSystem.Xml.Linq.XName xname;
-				if (flag2)
+				if (intPtr == IntPtr.Zero)
 				{
 					xname = null;
 				}

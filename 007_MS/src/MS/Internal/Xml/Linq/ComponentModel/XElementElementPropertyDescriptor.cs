@@ -40,8 +40,7 @@ public class XElementElementPropertyDescriptor : XPropertyDescriptor<Il2CppSyste
 			}
 			else
 			{
-				XDeferredSingleton<Il2CppSystem.Xml.Linq.XElement> val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
@@ -68,8 +67,7 @@ public class XElementElementPropertyDescriptor : XPropertyDescriptor<Il2CppSyste
 			}
 			else
 			{
-				Il2CppSystem.Xml.Linq.XElement val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}
@@ -121,8 +119,7 @@ public class XElementElementPropertyDescriptor : XPropertyDescriptor<Il2CppSyste
 		}
 		else
 		{
-			Il2CppSystem.Object val = null;
-			result = val;
+			result = null;
 		}
 		return result;
 	}
@@ -221,8 +218,7 @@ public class XElementElementPropertyDescriptor : XPropertyDescriptor<Il2CppSyste
 				}
 				else
 				{
-					__c val = null;
-					result2 = val;
+					result2 = null;
 				}
 				return result2;
 			}
@@ -251,8 +247,7 @@ public class XElementElementPropertyDescriptor : XPropertyDescriptor<Il2CppSyste
 				}
 				else
 				{
-					Il2CppSystem.Func<Il2CppSystem.Xml.Linq.XElement, Il2CppSystem.Xml.Linq.XName, Il2CppSystem.Xml.Linq.XElement> val = null;
-					result2 = val;
+					result2 = null;
 				}
 				return result2;
 			}
@@ -291,8 +286,7 @@ public class XElementElementPropertyDescriptor : XPropertyDescriptor<Il2CppSyste
 			}
 			else
 			{
-				Il2CppSystem.Xml.Linq.XElement val = null;
-				result = val;
+				result = null;
 			}
 			return result;
 		}

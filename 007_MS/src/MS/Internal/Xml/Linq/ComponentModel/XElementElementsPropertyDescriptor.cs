@@ -94,7 +94,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			// Two slots, sender first and args second, matching the native parameter order.
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(sender);
-			*(IntPtr*)((ulong)((long)intPtr) + unchecked((ulong)1 * (ulong)((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(args);
+			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 			// Dispatched virtually, like GetValue, so a native override is honoured.
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanged_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -135,7 +135,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(sender);
-			*(IntPtr*)((ulong)((long)intPtr) + unchecked((ulong)1 * (ulong)((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(args);
+			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_OnChanging_Protected_Virtual_Void_Object_XObjectChangeEventArgs_0), this.Pointer, (void**)intPtr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -296,7 +296,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 				IntPtr exception = default(IntPtr);
 				IntPtr* intPtr = stackalloc IntPtr[2];
 				*intPtr = IL2CPP.Il2CppObjectBaseToPtr(e);
-				*(IntPtr*)((ulong)((long)intPtr) + unchecked((ulong)1 * (ulong)((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(n);
+				intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(n);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(XElementElementsPropertyDescriptor.__c.NativeMethodInfoPtr__GetValue_b__3_0_Internal_IEnumerable_1_XElement_XElement_XName_0, this.Pointer, (void**)intPtr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr3 = intPtr2;
