@@ -13,7 +13,6 @@ namespace Cpp2IlInjected
 		{
 			// Receives any native exception thrown by the constructor; stays zero on success.
 			global::System.IntPtr intPtr = default(global::System.IntPtr);
-			*(global::System.IntPtr*)(&intPtr) = global::System.IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(TokenAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 			// Rethrows a native exception as a managed one instead of leaving a half-built object
 			// unnoticed.
