@@ -410,8 +410,8 @@ namespace UnhollowerBaseLib
         {
             lock (Sync)
             {
-                // The object's class, then the classes its generic definition and declaring
-                // wrapper stand for, are searched for an override the host has set.
+                // The object's class, then its generic definition, are searched for an override
+                // the host has set.
                 for (IntPtr klass = il2cpp_object_get_class(obj); klass != IntPtr.Zero;)
                 {
                     if (Overrides.TryGetValue((klass, method), out IntPtr target))
