@@ -33,7 +33,7 @@ namespace Part007.Tests
             return seen;
         }
 
-        private static void GetValueAndOnChanged<T, TProperty>(XPropertyDescriptor<T, TProperty> descriptor, uint getValue, uint onChanged, uint? onChanging)
+        private static void CheckGetValueAndChanges<T, TProperty>(XPropertyDescriptor<T, TProperty> descriptor, uint getValue, uint onChanged, uint? onChanging)
             where T : XObject
         {
             IntPtr klass = IL2CPP.il2cpp_object_get_class(descriptor.Pointer);
@@ -60,13 +60,13 @@ namespace Part007.Tests
         [Fact]
         public void PropertyDescriptorsHandGetValueAndChangesToTheirNativeMethods()
         {
-            GetValueAndOnChanged(new XAttributeValuePropertyDescriptor(), 100663625, 100663627, null);
-            GetValueAndOnChanged(new XElementAttributePropertyDescriptor(), 100663588, 100663589, 100663590);
-            GetValueAndOnChanged(new XElementDescendantsPropertyDescriptor(), 100663595, 100663596, 100663597);
-            GetValueAndOnChanged(new XElementElementPropertyDescriptor(), 100663602, 100663603, 100663604);
-            GetValueAndOnChanged(new XElementElementsPropertyDescriptor(), 100663609, 100663610, 100663611);
-            GetValueAndOnChanged(new XElementValuePropertyDescriptor(), 100663617, 100663619, null);
-            GetValueAndOnChanged(new XElementXmlPropertyDescriptor(), 100663621, 100663622, null);
+            CheckGetValueAndChanges(new XAttributeValuePropertyDescriptor(), 100663625, 100663627, null);
+            CheckGetValueAndChanges(new XElementAttributePropertyDescriptor(), 100663588, 100663589, 100663590);
+            CheckGetValueAndChanges(new XElementDescendantsPropertyDescriptor(), 100663595, 100663596, 100663597);
+            CheckGetValueAndChanges(new XElementElementPropertyDescriptor(), 100663602, 100663603, 100663604);
+            CheckGetValueAndChanges(new XElementElementsPropertyDescriptor(), 100663609, 100663610, 100663611);
+            CheckGetValueAndChanges(new XElementValuePropertyDescriptor(), 100663617, 100663619, null);
+            CheckGetValueAndChanges(new XElementXmlPropertyDescriptor(), 100663621, 100663622, null);
 
             // A native exception in the getter comes back as a managed one.
             IL2CPP.SetMethodBody(Method<XElementXmlPropertyDescriptor>(100663621), (instance, args) => throw new InvalidOperationException("no element"));
@@ -110,19 +110,19 @@ namespace Part007.Tests
             var elementXml = new XElementXmlPropertyDescriptor { element = element };
 
             Assert.Equal(attribute.Pointer, new XAttributeValuePropertyDescriptor(attributeValue.Pointer).attribute.Pointer);
-            var a = new XElementAttributePropertyDescriptor(elementAttribute.Pointer);
-            Assert.Equal((attributeSingleton.Pointer, attribute.Pointer), (a.value.Pointer, a.changeState.Pointer));
-            var d = new XElementDescendantsPropertyDescriptor(descendants.Pointer);
-            Assert.Equal((axis.Pointer, name.Pointer), (d.value.Pointer, d.changeState.Pointer));
-            var e = new XElementElementPropertyDescriptor(elementElement.Pointer);
-            Assert.Equal((elementSingleton.Pointer, element.Pointer), (e.value.Pointer, e.changeState.Pointer));
-            var s = new XElementElementsPropertyDescriptor(elements.Pointer);
-            Assert.Equal((axis.Pointer, other.Pointer), (s.value.Pointer, s.changeState.Pointer));
+            var elementAttributeAgain = new XElementAttributePropertyDescriptor(elementAttribute.Pointer);
+            Assert.Equal((attributeSingleton.Pointer, attribute.Pointer), (elementAttributeAgain.value.Pointer, elementAttributeAgain.changeState.Pointer));
+            var descendantsAgain = new XElementDescendantsPropertyDescriptor(descendants.Pointer);
+            Assert.Equal((axis.Pointer, name.Pointer), (descendantsAgain.value.Pointer, descendantsAgain.changeState.Pointer));
+            var elementElementAgain = new XElementElementPropertyDescriptor(elementElement.Pointer);
+            Assert.Equal((elementSingleton.Pointer, element.Pointer), (elementElementAgain.value.Pointer, elementElementAgain.changeState.Pointer));
+            var elementsAgain = new XElementElementsPropertyDescriptor(elements.Pointer);
+            Assert.Equal((axis.Pointer, other.Pointer), (elementsAgain.value.Pointer, elementsAgain.changeState.Pointer));
             Assert.Equal(element.Pointer, new XElementValuePropertyDescriptor(elementValue.Pointer).element.Pointer);
             Assert.Equal(element.Pointer, new XElementXmlPropertyDescriptor(elementXml.Pointer).element.Pointer);
 
             elementAttribute.changeState = null;
-            Assert.Null(a.changeState);
+            Assert.Null(elementAttributeAgain.changeState);
         }
 
         // A native constructor that stores func, element and name in the closed class's fields.
