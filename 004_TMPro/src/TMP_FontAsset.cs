@@ -32,7 +32,7 @@ namespace TMPro
             System.IntPtr exception = default;
             // Receives any native exception raised by the constructor.
             IL2CPP.il2cpp_runtime_invoke(TMP_FontAsset.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-            // Rethrows that native exception as a managed one; does nothing when exception stays zero.
+            // Rethrows that native exception as a managed one; does nothing when the exception slot stays zero.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -14,7 +14,7 @@ public unsafe void OnInit() {
             // Looks up OnInit on the object's own native class each call, so a subclass override
             // runs rather than this class's version.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Public_Virtual_Void_0), self, (void**)null, ref exception);
-            // A native exception lands in exception instead of unwinding, so it is rethrown here as a
+            // A native exception lands in the exception slot instead of unwinding, so it is rethrown here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

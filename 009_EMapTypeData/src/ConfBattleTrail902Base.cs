@@ -35,7 +35,7 @@ public unsafe Il2CppSystem.Collections.Generic.IReadOnlyList<ConfBattleTrail902I
             // Called directly, not through the object's vtable, so an override of the getter in a
             // runtime subclass is not reached from here.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfBattleTrail902Item_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionRef);
-            // Any exception thrown inside the runtime is stored in exception and rethrown here as
+            // Any exception thrown inside the runtime is stored in the exception slot and rethrown here as
             // a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr resultPointer = result;

@@ -12,7 +12,7 @@ public partial class ConfMgr : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             // Null args because the managed getter takes no parameters; any exception thrown
-            // inside the game runtime comes back through exception, not as a managed throw.
+            // inside the game runtime comes back through the exception slot, not as a managed throw.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_gameSettingCursor_Public_get_ConfGameSettingCursor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means the game returned null, so no wrapper is built around it.

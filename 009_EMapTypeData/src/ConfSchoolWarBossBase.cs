@@ -53,7 +53,7 @@ public class ConfSchoolWarBossBase : ConfBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			// The instance pointer is checked for null before the call, and any native exception
-			// written into exception is rethrown as a managed exception on the next line.
+			// written into the exception slot is rethrown as a managed exception on the next line.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_allConfList_Public_get_IReadOnlyList_1_ConfSchoolWarBossItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;

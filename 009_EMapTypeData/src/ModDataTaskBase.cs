@@ -15,7 +15,7 @@ public class ModDataTaskBase : ModDataBase<ModDataTaskBaseItem>
 			// The getter is looked up through the object's virtual method table, so a native
 			// subclass's override of tableName runs instead of this class's own.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_tableName_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-			// Any exception thrown natively comes back through exception and is rethrown here before
+			// Any exception thrown natively comes back through the exception slot and is rethrown here before
 			// the returned pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);

@@ -79,7 +79,7 @@ namespace Cpp2IlInjected
 		public unsafe AddressAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddressAttribute>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			// A native exception is written into exception instead of unwinding, and the next line
+			// A native exception is written into the exception slot instead of unwinding, and the next line
 			// rethrows it as a managed exception.
 			IL2CPP.il2cpp_runtime_invoke(AddressAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

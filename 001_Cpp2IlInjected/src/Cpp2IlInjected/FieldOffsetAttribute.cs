@@ -30,7 +30,7 @@ namespace Cpp2IlInjected
 		public unsafe FieldOffsetAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			// Any native exception is returned in exception and rethrown as a managed one on the next
+			// Any native exception is returned in the exception slot and rethrown as a managed one on the next
 			// line.
 			IL2CPP.il2cpp_runtime_invoke(FieldOffsetAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -31,7 +31,7 @@ namespace Cpp2IlInjected
 		public unsafe MetadataOffsetAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			// A native constructor exception arrives in exception and is rethrown as managed on the next
+			// A native constructor exception arrives in the exception slot and is rethrown as managed on the next
 			// line.
 			IL2CPP.il2cpp_runtime_invoke(MetadataOffsetAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

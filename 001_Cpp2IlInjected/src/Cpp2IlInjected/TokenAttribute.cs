@@ -29,7 +29,7 @@ namespace Cpp2IlInjected
 		public unsafe TokenAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			// A native exception is reported through exception rather than thrown, and the next line
+			// A native exception is reported through the exception slot rather than thrown, and the next line
 			// rethrows it.
 			IL2CPP.il2cpp_runtime_invoke(TokenAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);

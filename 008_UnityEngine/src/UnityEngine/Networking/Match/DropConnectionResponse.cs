@@ -35,7 +35,7 @@ namespace UnityEngine.Networking.Match
             // The method is resolved through the object's own virtual table, so an IL2CPP subclass
             // override of ToString runs instead of this class's version.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DropConnectionResponse.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
-            // Turns a native exception captured in exception into a managed throw; it must run before
+            // Turns a native exception captured in the exception slot into a managed throw; it must run before
             // the returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);

@@ -34,7 +34,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			// GetValue runs instead of this class's own body. The component pointer may be zero
 			// when component is null; what that does is up to the native method.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementDescendantsPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
-			// A native exception comes back through exception, not as a managed throw, and is rethrown here
+			// A native exception comes back through the exception slot, not as a managed throw, and is rethrown here
 			// before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;

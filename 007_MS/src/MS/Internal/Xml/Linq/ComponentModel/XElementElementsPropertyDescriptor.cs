@@ -39,7 +39,7 @@ namespace MS.Internal.Xml.Linq.ComponentModel
 			// The target is resolved through the object's virtual table, so a native override of
 			// GetValue in a subclass is called instead of this exact method.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), XElementElementsPropertyDescriptor.NativeMethodInfoPtr_GetValue_Public_Virtual_Object_Object_0), this.Pointer, (void**)intPtr, ref exception);
-			// A native exception is stored in exception rather than thrown; it is rethrown here as a
+			// A native exception is stored in the exception slot rather than thrown; it is rethrown here as a
 			// managed exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
